@@ -133,13 +133,16 @@ namespace onvif.services
 	public enum VideoEncoding
 	{
         [XmlEnumAttribute("JPEG")]
-        jpeg,
+        JPEG,
 
         [XmlEnumAttribute("MPEG4")]
-        mpeg4,
+        MPEG4,
 
         [XmlEnumAttribute("H264")]
-        h264,
+        H264,
+
+        [XmlEnumAttribute("H265")]
+        H265,
 	}
 
 
