@@ -260,6 +260,20 @@ namespace App.Onvif.ChannelFactories
             {
                 this.proxy = proxy;
             }
+
+            /// <summary>
+            /// Sets the device's clock by hand to this machine's UTC time, without daylight saving.
+            /// </summary>
+            public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Microsoft.FSharp.Core.Unit unitVar)
+            {
+                DateTime now = DateTime.UtcNow;
+                onvif.services.DateTime1 utc = new onvif.services.DateTime1
+                {
+                    Date = new onvif.services.Date { Year = now.Year, Month = now.Month, Day = now.Day },
+                    Time = new onvif.services.Time { Hour = now.Hour, Minute = now.Minute, Second = now.Second }
+                };
+                return new odm.onvif.DeviceAsync(this.proxy).SetSystemDateAndTime(onvif.services.SetDateTimeType.manual, false, utc);
+            }
         }
 
         /// <summary>
@@ -351,6 +365,13 @@ namespace App.Onvif.ChannelFactories
 
             public Uri uri;
 
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal UnsecureFactoryProbe(odm.core.NvtSessionFactory @this, Uri uri)
+            {
+                this.@this = @this;
+                this.uri = uri;
+            }
+
             public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(Microsoft.FSharp.Core.Unit _arg17)
             {
                 // The TLS flag comes only from the address scheme, so an HTTPS candidate gets a
@@ -366,6 +387,13 @@ namespace App.Onvif.ChannelFactories
             public odm.core.NvtSessionFactory @this;
 
             public Uri uri;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal SwitchToThreadPoolProbe(odm.core.NvtSessionFactory @this, Uri uri)
+            {
+                this.@this = @this;
+                this.uri = uri;
+            }
 
             public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(Microsoft.FSharp.Core.Unit unitVar)
             {
@@ -554,6 +582,13 @@ namespace App.Onvif.ChannelFactories
 
             public FSharpList<Uri> rest;
 
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal TryNextUriProbe(odm.core.NvtSessionFactory @this, FSharpList<Uri> rest)
+            {
+                this.@this = @this;
+                this.rest = rest;
+            }
+
             public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.FSharpOption<Uri>> Invoke(Microsoft.FSharp.Core.FSharpOption<Uri> result)
             {
                 // The first address that passes ends the search, and the remaining addresses are
@@ -609,6 +644,12 @@ namespace App.Onvif.ChannelFactories
         internal sealed class CreateSessionFromHttps : Microsoft.FSharp.Core.FSharpFunc<Microsoft.FSharp.Core.FSharpOption<Uri>, Microsoft.FSharp.Control.FSharpAsync<odm.core.INvtSession>>
         {
             public odm.core.NvtSessionFactory @this;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal CreateSessionFromHttps(odm.core.NvtSessionFactory @this)
+            {
+                this.@this = @this;
+            }
 
             public override Microsoft.FSharp.Control.FSharpAsync<odm.core.INvtSession> Invoke(Microsoft.FSharp.Core.FSharpOption<Uri> httpsResult)
             {
