@@ -42,6 +42,9 @@ namespace stubs {
     int prefixLength = 24;
     string[] gatewayIPv4 = { "198.51.100.1" }, gatewayIPv6 = new string[0];
     readonly string[][] videoEncoders = { new[] { "venc-h264", "H264" }, new[] { "venc-jpeg", "JPEG" } };
+    // Certificates by id: their data and whether they are enabled.
+    readonly Dictionary<string, Tuple<string, bool>> certificates = new Dictionary<string, Tuple<string, bool>>();
+    bool clientCertificateMode = false;
 
     /// <summary>
     /// Whether the device has a Media2 service; without it the service list leaves it out and
@@ -294,8 +297,45 @@ namespace stubs {
           gatewayIPv4 = body.Elements(tds + "IPv4Address").Select(ip => ip.Value).ToArray();
           gatewayIPv6 = body.Elements(tds + "IPv6Address").Select(ip => ip.Value).ToArray();
           return response;
+        case "GetCertificates":
+          response.Add(certificates.Select(certificate => new XElement(tds + "NvtCertificate",
+            new XElement(tt + "CertificateID", certificate.Key), new XElement(tt + "Certificate", new XElement(tt + "Data", certificate.Value.Item1)))));
+          return response;
+        case "GetCertificatesStatus":
+          response.Add(certificates.Select(certificate => new XElement(tds + "CertificateStatus",
+            new XElement(tt + "CertificateID", certificate.Key), new XElement(tt + "Status", certificate.Value.Item2))));
+          return response;
+        case "SetCertificatesStatus":
+          foreach (XElement status in body.Elements(tds + "CertificateStatus")) {
+            string id = Known((string)status.Element(tt + "CertificateID"));
+            certificates[id] = Tuple.Create(certificates[id].Item1, (bool)status.Element(tt + "Status"));
+          }
+          return response;
+        case "DeleteCertificates":
+          foreach (XElement id in body.Elements(tds + "CertificateID")) {
+            certificates.Remove(Known(id.Value));
+          }
+          return response;
+        case "LoadCertificates":
+          foreach (XElement certificate in body.Elements(tds + "NVTCertificate")) {
+            certificates[(string)certificate.Element(tt + "CertificateID")] = Tuple.Create((string)certificate.Element(tt + "Certificate").Element(tt + "Data"), false);
+          }
+          return response;
+        case "GetClientCertificateMode":
+          response.Add(new XElement(tds + "Enabled", clientCertificateMode));
+          return response;
+        case "SetClientCertificateMode":
+          clientCertificateMode = (bool)body.Element(tds + "Enabled");
+          return response;
       }
       return null;
+    }
+
+    string Known(string certificateId) {
+      if (!certificates.ContainsKey(certificateId)) {
+        throw new DeviceFault("s:Sender", "ter:InvalidArgVal", "No such certificate: " + certificateId);
+      }
+      return certificateId;
     }
 
     static XElement Scope(string definition, string item) {

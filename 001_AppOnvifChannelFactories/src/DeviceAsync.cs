@@ -3,6 +3,7 @@ using Microsoft.FSharp.Control;
 using Microsoft.FSharp.Core;
 using onvif.services;
 using onvif10_device;
+using Certificates = App.Onvif.ChannelFactories.CertificateOperations;
 
 namespace odm.onvif {
   /// <summary>
@@ -21,6 +22,13 @@ namespace odm.onvif {
     FSharpAsync<bool> SetNetworkInterfaces(string interfaceToken, NetworkInterfaceSetConfiguration networkInterface);
     FSharpAsync<NetworkGateway> GetNetworkDefaultGateway();
     FSharpAsync<Unit> SetNetworkDefaultGateway(string[] ipv4Addresses, string[] ipv6Addresses);
+    FSharpAsync<Certificate[]> GetCertificates();
+    FSharpAsync<CertificateStatus[]> GetCertificatesStatus();
+    FSharpAsync<Unit> SetCertificatesStatus(CertificateStatus[] certificateStatuses);
+    FSharpAsync<Unit> DeleteCertificates(string[] certificateIds);
+    FSharpAsync<Unit> LoadCertificates(Certificate[] certificates);
+    FSharpAsync<bool> GetClientCertificateMode();
+    FSharpAsync<Unit> SetClientCertificateMode(bool enabled);
   }
 
   /// <summary>
@@ -93,6 +101,34 @@ namespace odm.onvif {
     public FSharpAsync<Unit> SetNetworkDefaultGateway(string[] ipv4Addresses, string[] ipv6Addresses) {
       var request = new SetNetworkDefaultGatewayRequest { IPv4Address = ipv4Addresses, IPv6Address = ipv6Addresses };
       return Call(request, proxy.BeginSetNetworkDefaultGateway, proxy.EndSetNetworkDefaultGateway, response => (Unit)null);
+    }
+
+    public FSharpAsync<Certificate[]> GetCertificates() {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.GetCertificatesWorkflow { @this = this });
+    }
+
+    public FSharpAsync<CertificateStatus[]> GetCertificatesStatus() {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.GetCertificatesStatusWorkflow { @this = this });
+    }
+
+    public FSharpAsync<Unit> SetCertificatesStatus(CertificateStatus[] certificateStatuses) {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.SetCertificatesStatusWorkflow { @this = this, certificateStatuses = certificateStatuses });
+    }
+
+    public FSharpAsync<Unit> DeleteCertificates(string[] certificateIds) {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.DeleteCertificatesWorkflow { @this = this, certificateIds = certificateIds });
+    }
+
+    public FSharpAsync<Unit> LoadCertificates(Certificate[] certificates) {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.LoadCertificatesWorkflow { @this = this, certificates = certificates });
+    }
+
+    public FSharpAsync<bool> GetClientCertificateMode() {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.GetClientCertificateModeWorkflow { @this = this });
+    }
+
+    public FSharpAsync<Unit> SetClientCertificateMode(bool enabled) {
+      return ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new Certificates.SetClientCertificateModeWorkflow { @this = this, enabled = enabled });
     }
   }
 }

@@ -398,5 +398,19 @@ namespace App.Onvif.ChannelFactories {
       }
       internal static readonly SetClientCertificateModeResultSelector Instance = new SetClientCertificateModeResultSelector();
     }
+    /// <summary>
+    /// Turns the client-certificate requirement on or off and yields unit once the device has
+    /// answered.
+    /// </summary>
+    [System.Serializable]
+    internal sealed class SetClientCertificateModeWorkflow : FSharpFunc<Unit, FSharpAsync<Unit>> {
+      public odm.onvif.DeviceAsync @this;
+      public bool enabled;
+      public override FSharpAsync<Unit> Invoke(Unit unitVar) {
+        SetClientCertificateModeRequest setClientCertificateModeRequest = new SetClientCertificateModeRequest();
+        setClientCertificateModeRequest.Enabled = enabled;
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<SetClientCertificateModeResponse, Unit>(FSharpAsync.FromBeginEnd<SetClientCertificateModeRequest, SetClientCertificateModeResponse>(setClientCertificateModeRequest, new SetClientCertificateModeBegin(@this.proxy), new SetClientCertificateModeEnd(@this.proxy), null), SetClientCertificateModeResultSelector.Instance);
+      }
+    }
   }
 }
