@@ -25,6 +25,9 @@ namespace stubs {
     static readonly XNamespace tr2 = "http://www.onvif.org/ver20/media/wsdl";
     static readonly XNamespace ter = "http://www.onvif.org/ver10/error";
     static readonly XNamespace wsse = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
+    static readonly XNamespace wsnt = "http://docs.oasis-open.org/wsn/b-2";
+    static readonly XNamespace wsa = "http://www.w3.org/2005/08/addressing";
+    static readonly XNamespace tns1 = "http://www.onvif.org/ver10/topics";
     static readonly XNamespace wsu = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
 
     readonly TcpListener listener;
@@ -45,6 +48,9 @@ namespace stubs {
     // Certificates by id: their data and whether they are enabled.
     readonly Dictionary<string, Tuple<string, bool>> certificates = new Dictionary<string, Tuple<string, bool>>();
     bool clientCertificateMode = false;
+    // Live subscriptions by id: the address of their consumer.
+    readonly Dictionary<string, string> subscriptions = new Dictionary<string, string>();
+    int lastSubscription;
 
     /// <summary>
     /// Whether the device has a Media2 service; without it the service list leaves it out and
@@ -57,6 +63,10 @@ namespace stubs {
       this.user = user;
       this.password = password;
       this.certificate = certificate;
+    }
+
+    public int SubscriptionCount {
+      get { lock (gate) return subscriptions.Count; }
     }
 
     public int Port {
@@ -229,6 +239,7 @@ namespace stubs {
         return new XElement(tr2 + "GetVideoEncoderConfigurationsResponse", videoEncoders.Select(encoder =>
           new XElement(tr2 + "Configurations", new XAttribute("token", encoder[0]), new XElement(tt + "Name", encoder[0]), new XElement(tt + "Encoding", encoder[1]))));
       }
+      if (body.Name.Namespace == wsnt) return Subscriptions(path, body);
       if (body.Name.Namespace != tds) return null;
       var response = new XElement(tds + (name + "Response"));
       switch (name) {
@@ -265,6 +276,7 @@ namespace stubs {
           return response;
         case "SetScopes":
           configurableScopes = body.Elements(tds + "Scopes").Select(scope => scope.Value).ToList();
+          Changed("Scopes", string.Join(" ", configurableScopes));
           return response;
         case "GetNetworkInterfaces":
           response.Add(new XElement(tds + "NetworkInterfaces", new XAttribute("token", interfaceToken),
@@ -288,6 +300,7 @@ namespace stubs {
               prefixLength = (int)manual.Element(tt + "PrefixLength");
             }
           }
+          Changed("NetworkInterface", address + "/" + prefixLength);
           response.Add(new XElement(tds + "RebootNeeded", false));
           return response;
         case "GetNetworkDefaultGateway":
@@ -296,6 +309,7 @@ namespace stubs {
         case "SetNetworkDefaultGateway":
           gatewayIPv4 = body.Elements(tds + "IPv4Address").Select(ip => ip.Value).ToArray();
           gatewayIPv6 = body.Elements(tds + "IPv6Address").Select(ip => ip.Value).ToArray();
+          Changed("NetworkDefaultGateway", string.Join(" ", gatewayIPv4.Concat(gatewayIPv6)));
           return response;
         case "GetCertificates":
           response.Add(certificates.Select(certificate => new XElement(tds + "NvtCertificate",
@@ -329,6 +343,74 @@ namespace stubs {
           return response;
       }
       return null;
+    }
+
+    /// <summary>
+    /// Subscribe, at any address; Renew and Unsubscribe, at the subscription's own address.
+    /// </summary>
+    XElement Subscriptions(string path, XElement body) {
+      var response = new XElement(wsnt + (body.Name.LocalName + "Response"));
+      string now = XmlConvert(DateTime.UtcNow), later = XmlConvert(DateTime.UtcNow.AddMinutes(1));
+      if (body.Name.LocalName == "Subscribe") {
+        string id = (++lastSubscription).ToString();
+        subscriptions[id] = (string)body.Element(wsnt + "ConsumerReference").Element(wsa + "Address");
+        response.Add(new XElement(wsnt + "SubscriptionReference", new XElement(wsa + "Address", Base + "/onvif/subscription/" + id)),
+          new XElement(wsnt + "CurrentTime", now), new XElement(wsnt + "TerminationTime", later));
+        return response;
+      }
+      string subscription = path.Substring(path.LastIndexOf('/') + 1);
+      if (!subscriptions.ContainsKey(subscription)) {
+        throw new DeviceFault("s:Sender", "ter:InvalidArgVal", "No such subscription: " + path);
+      }
+      switch (body.Name.LocalName) {
+        case "Renew":
+          response.Add(new XElement(wsnt + "TerminationTime", later), new XElement(wsnt + "CurrentTime", now));
+          return response;
+        case "Unsubscribe":
+          subscriptions.Remove(subscription);
+          return response;
+      }
+      return null;
+    }
+
+    static string XmlConvert(DateTime utc) {
+      return utc.ToString("yyyy-MM-ddTHH:mm:ssZ");
+    }
+
+    /// <summary>
+    /// Sends every live subscriber a Notify naming the changed setting and its new value. The
+    /// stand-in dials only 127.0.0.1: a consumer address elsewhere is taken for this machine's.
+    /// </summary>
+    void Changed(string setting, string value) {
+      foreach (var subscription in subscriptions) {
+        var target = new UriBuilder(subscription.Value) { Host = "127.0.0.1" }.Uri;
+        var notify = new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", soap), new XAttribute(XNamespace.Xmlns + "tns1", tns1),
+          new XElement(soap + "Header",
+            new XElement(wsa + "Action", new XAttribute(soap + "mustUnderstand", 1), "http://docs.oasis-open.org/wsn/bw-2/NotificationConsumer/Notify"),
+            new XElement(wsa + "To", new XAttribute(soap + "mustUnderstand", 1), subscription.Value)),
+          new XElement(soap + "Body", new XElement(wsnt + "Notify", new XElement(wsnt + "NotificationMessage",
+            new XElement(wsnt + "SubscriptionReference", new XElement(wsa + "Address", Base + "/onvif/subscription/" + subscription.Key)),
+            new XElement(wsnt + "Topic", new XAttribute("Dialect", "http://www.onvif.org/ver10/tev/topicExpression/ConcreteSet"), "tns1:Device/Configuration/" + setting),
+            new XElement(wsnt + "ProducerReference", new XElement(wsa + "Address", Base + "/onvif/device_service")),
+            new XElement(wsnt + "Message", new XElement(tt + "Message", new XAttribute("UtcTime", XmlConvert(DateTime.UtcNow)),
+              new XElement(tt + "Data", new XElement(tt + "SimpleItem", new XAttribute("Name", setting), new XAttribute("Value", value)))))))));
+        ThreadPool.QueueUserWorkItem(state => Deliver(target, notify.ToString(SaveOptions.DisableFormatting)));
+      }
+    }
+
+    static void Deliver(Uri target, string envelope) {
+      try {
+        var request = (HttpWebRequest)WebRequest.Create(target);
+        request.Method = "POST";
+        request.ContentType = "application/soap+xml; charset=utf-8; action=\"http://docs.oasis-open.org/wsn/bw-2/NotificationConsumer/Notify\"";
+        byte[] body = Encoding.UTF8.GetBytes(envelope);
+        using (var stream = request.GetRequestStream()) {
+          stream.Write(body, 0, body.Length);
+        }
+        request.GetResponse().Close();
+      } catch (WebException) {
+        // A consumer that has gone away misses the notification, as with a real device.
+      }
     }
 
     string Known(string certificateId) {
