@@ -129,9 +129,11 @@ namespace odm.core {
     /// </summary>
     internal Message RequestCore(Message message, TimeSpan timeout) {
       using (var tcp = new TcpClient()) {
-        if (!tcp.ConnectAsync(via.Host, via.Port).Wait(timeout)) {
+        Task connect = tcp.ConnectAsync(via.Host, via.Port);
+        if (Task.WhenAny(connect, Task.Delay(timeout)).Result != connect) {
           throw new TimeoutException("No connection to " + via + " within " + timeout);
         }
+        connect.GetAwaiter().GetResult();
         tcp.SendTimeout = tcp.ReceiveTimeout = (int)Math.Min(int.MaxValue, timeout.TotalMilliseconds);
         using (var ssl = new SslStream(tcp.GetStream(), false, (sender, certificate, chain, errors) => true)) {
           ssl.AuthenticateAsClient(via.Host);
