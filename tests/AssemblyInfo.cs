@@ -1,3 +1,3 @@
-// The tests share one machine's ports and the first SOAP call of a process, which builds the
-// serializers, counts against the 5 s probe limit: they run one at a time.
+// The tests run one at a time: the probe's 5 s limit is wall time, which tests running beside
+// it would eat into.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

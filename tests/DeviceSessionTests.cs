@@ -11,6 +11,18 @@ using Xunit;
 public class DeviceSessionTests : IDisposable {
   readonly StandInDevice device = new StandInDevice(0);
 
+  /// <summary>
+  /// The first SOAP call of a process loads and compiles the WCF stack, which under Mono takes
+  /// 2 to 4 s of the probe's 5 s limit: one call outside any probe comes first, so the tests see
+  /// the library's behaviour rather than the machine's start-up time.
+  /// </summary>
+  static DeviceSessionTests() {
+    using (var device = new StandInDevice(0)) {
+      device.Start();
+      Run(Run(new NvtSessionFactory(null).CreateSession(device.DeviceUri).GetDeviceClient()).GetSystemDateAndTime());
+    }
+  }
+
   public DeviceSessionTests() {
     device.Start();
   }
