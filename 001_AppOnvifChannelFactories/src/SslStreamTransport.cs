@@ -65,6 +65,9 @@ namespace odm.core {
     protected override void OnEndOpen(IAsyncResult result) {
     }
 
+    /// <summary>
+    /// An operation that finished as it began: its callback has run.
+    /// </summary>
     internal static IAsyncResult Completed(AsyncCallback callback, object state) {
       var completion = new TaskCompletionSource<bool>(state);
       completion.SetResult(true);

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using System.Threading.Tasks;
 using Microsoft.FSharp.Core;
 
 namespace onvif.utils {
@@ -33,10 +32,7 @@ namespace onvif.utils {
 
     public IAsyncResult BeginNotify(wsn_bw_2.Notify request, AsyncCallback callback, object asyncState) {
       Notify(request);
-      var done = new TaskCompletionSource<bool>(asyncState);
-      done.SetResult(true);
-      if (callback != null) callback(done.Task);
-      return done.Task;
+      return odm.core.SslStreamChannelFactory.Completed(callback, asyncState);
     }
 
     public void EndNotify(IAsyncResult result) {
