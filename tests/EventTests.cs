@@ -61,9 +61,10 @@ public class EventTests : IDisposable {
     Run(session.SetScopes(new[] { "onvif://www.onvif.org/name/event" }));
     OnvifEvent received;
     Assert.True(recorder.events.TryTake(out received, TimeSpan.FromSeconds(20)));
-    Assert.Equal("tns1:Device/Configuration/Scopes", received.topic.Value);
-    Assert.Equal("onvif://www.onvif.org/name/event", received.message.Any["Data", "http://www.onvif.org/ver10/schema"]["SimpleItem", "http://www.onvif.org/ver10/schema"].GetAttribute("Value"));
-    Assert.EndsWith("/onvif/subscription/1", received.subscriptionReference.Address.Value);
+    Assert.Equal("tns1:Device/Configuration/Scopes", received.Topic.Value);
+    Assert.Equal("onvif://www.onvif.org/name/event", received.Message.Any["Data", "http://www.onvif.org/ver10/schema"]["SimpleItem", "http://www.onvif.org/ver10/schema"].GetAttribute("Value"));
+    Assert.EndsWith("/onvif/subscription/1", received.SubscriptionReference.Address.Value);
+    Assert.EndsWith("/onvif/device_service", received.ProducerReference.Address.Value);
     subscription.Dispose();
     WaitFor(() => device.SubscriptionCount == 0);
   }

@@ -17,5 +17,13 @@ namespace onvif.utils {
     internal EndpointReferenceType1 producerReference;
     internal EndpointReferenceType1 subscriptionReference;
     internal Message message;
+
+    public TopicExpressionType Topic { get { return this.topic; } }
+
+    public EndpointReferenceType1 ProducerReference { get { return this.producerReference; } }
+
+    public EndpointReferenceType1 SubscriptionReference { get { return this.subscriptionReference; } }
+
+    public Message Message { get { return this.message; } }
   }
 }
