@@ -259,7 +259,8 @@ namespace stubs {
           clockOffset = set - DateTime.UtcNow;
           return response;
         case "GetServices":
-          var services = new List<string[]> { new[] { "http://www.onvif.org/ver10/device/wsdl", "/onvif/device_service" }, new[] { "http://www.onvif.org/ver10/events/wsdl", "/onvif/event_service" } };
+          var services = new List<string[]> { new[] { "http://www.onvif.org/ver10/device/wsdl", "/onvif/device_service" }, new[] { "http://www.onvif.org/ver10/events/wsdl", "/onvif/event_service" },
+            new[] { "http://www.onvif.org/ver20/imaging/wsdl", "/onvif/imaging" }, new[] { "http://www.onvif.org/ver10/analyticsdevice/wsdl", "/onvif/analytics_device" } };
           if (Media2) services.Add(new[] { "http://www.onvif.org/ver20/media/wsdl", "/onvif/media2_service" });
           response.Add(services.Select(service => new XElement(tds + "Service", new XElement(tds + "Namespace", service[0]), new XElement(tds + "XAddr", Base + service[1]))));
           return response;

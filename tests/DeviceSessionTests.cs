@@ -82,6 +82,8 @@ public class DeviceSessionTests : IDisposable {
     Assert.Equal(new Uri(root + "/onvif/media2_service"), map.media2);
     Assert.Equal(new Uri(root + "/onvif/event_service"), map.events);
     Assert.Equal(new Uri(root + "/onvif/media_service"), map.media);
+    Assert.Equal(new Uri(root + "/onvif/imaging"), map.imaging);
+    Assert.Equal(new Uri(root + "/onvif/analytics_device"), map.analyticsDevice);
     Assert.Null(map.recording);
   }
 

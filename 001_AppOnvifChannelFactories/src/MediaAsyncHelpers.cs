@@ -430,7 +430,7 @@ namespace App.Onvif.ChannelFactories
                 // Runs the null check first, then the remove-PTZ call with the same owner and
                 // token. Delay means that request is only built once the combined async is
                 // started, never when this method returns.
-                return defaultAsyncBuilder.Combine<Unit>(check, ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<Unit>(new MediaAsyncHelpers.RemovePtzConfigurationAsync(this.@this, this.profToken)));
+                return defaultAsyncBuilder.Combine<Unit>(check, ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<Unit>(new MediaAsyncHelpers.RemovePtzConfigurationAsync { @this = this.@this, profToken = this.profToken }));
             }
         }
         [Serializable]
