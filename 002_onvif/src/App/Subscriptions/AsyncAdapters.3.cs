@@ -209,8 +209,10 @@ namespace App.Subscriptions {
       {
         Uri devUri = this.@this.session.deviceUri;
         // IPv4 TCP connection to the device's own host and port. It carries no data and exists
-        // only so the OS chooses a route and local address.
+        // only so the OS chooses a route and local address. It is among the disposables too, so a
+        // failed connect closes it as well.
         Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+        disposables.Add(socket);
         return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Unit, Unit>(ConnectAsync(socket, devUri.Host, devUri.Port), new ResolveLocalEndpoint(this.@this, port, filter, serviceHost, disposables, devUri, socket));
       }
     }
