@@ -8,7 +8,7 @@ using System.ServiceModel.Description;
 
 namespace App.Onvif.ChannelFactories
 {
-    internal static partial class AnalyticsOperations
+    internal static partial class SessionOperations
     {
         /// <summary>
         /// Wraps a function from a TLS flag to an asynchronous IMedia2 channel factory, so it can
@@ -521,7 +521,7 @@ namespace App.Onvif.ChannelFactories
             {
                 // The probe runs as a child computation limited to timeoutMs milliseconds. If the
                 // limit passes, the result becomes false through ChildTimeoutHandler.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Microsoft.FSharp.Control.FSharpAsync<bool>, bool>(FSharpAsync.StartChild<bool>(AnalyticsOperations.ProbeSoap(this.@this, this.uri), FSharpOption<int>.Some(this.timeoutMs)), ChildTimeoutHandler.Instance);
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Microsoft.FSharp.Control.FSharpAsync<bool>, bool>(FSharpAsync.StartChild<bool>(SessionOperations.ProbeSoap(this.@this, this.uri), FSharpOption<int>.Some(this.timeoutMs)), ChildTimeoutHandler.Instance);
             }
         }
 
@@ -570,7 +570,7 @@ namespace App.Onvif.ChannelFactories
             {
                 // Each address gets its own 5000 ms limit, so n addresses can take up to about n ×
                 // 5 s in total.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<bool, FSharpOption<Uri>>(AnalyticsOperations.ProbeSoapWithTimeout(this.@this, this.uri, 5000), new ProbeResultLogger(this.uri));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<bool, FSharpOption<Uri>>(SessionOperations.ProbeSoapWithTimeout(this.@this, this.uri, 5000), new ProbeResultLogger(this.uri));
             }
         }
 
@@ -597,7 +597,7 @@ namespace App.Onvif.ChannelFactories
                 {
                     return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<FSharpOption<Uri>>(result);
                 }
-                return AnalyticsOperations.TryUriList(this.@this, this.rest);
+                return SessionOperations.TryUriList(this.@this, this.rest);
             }
         }
 
@@ -619,7 +619,7 @@ namespace App.Onvif.ChannelFactories
                     Uri head = fSharpList.HeadOrDefault;
                     FSharpList<Uri> tailOrNull = fSharpList.TailOrNull;
                     // The addresses are probed one after another in list order, never in parallel.
-                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, FSharpOption<Uri>>(AnalyticsOperations.TryProbeUri(this.@this, head), new TryNextUriProbe(this.@this, tailOrNull));
+                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, FSharpOption<Uri>>(SessionOperations.TryProbeUri(this.@this, head), new TryNextUriProbe(this.@this, tailOrNull));
                 }
                 return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<FSharpOption<Uri>>(null);
             }
@@ -636,7 +636,7 @@ namespace App.Onvif.ChannelFactories
             {
                 FSharpList<Uri> uris = SeqModule.ToList<Uri>(
                     SeqModule.Distinct<Uri>(this.srcUris));
-                return AnalyticsOperations.TryUriList(this.@this, uris);
+                return SessionOperations.TryUriList(this.@this, uris);
             }
         }
 
@@ -682,7 +682,7 @@ namespace App.Onvif.ChannelFactories
                     Microsoft.FSharp.Core.PrintfModule.PrintFormatToStringThen<Microsoft.FSharp.Core.FSharpFunc<int, string>>(
                     new Microsoft.FSharp.Core.PrintfFormat<Microsoft.FSharp.Core.FSharpFunc<int, string>, Microsoft.FSharp.Core.Unit, string, string, int>("HTTP SOAP probe failed for %d URIs, retrying with HTTPS variants"))
                     .Invoke(this.uris.Length));
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, odm.core.INvtSession>(AnalyticsOperations.TryDistinctUris(this.@this, this.httpsUris), new CreateSessionFromHttps(this.@this));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, odm.core.INvtSession>(SessionOperations.TryDistinctUris(this.@this, this.httpsUris), new CreateSessionFromHttps(this.@this));
             }
         }
 

@@ -1,6 +1,6 @@
 using System; using Microsoft.FSharp.Core; using Microsoft.FSharp.Collections; using Microsoft.FSharp.Control; using System.Collections.Generic; using System.Collections; using odm.core; using odm.onvif; using onvif.services;using System.ServiceModel;using System.Net;using System.Net.Security;
 namespace App.Onvif.ChannelFactories {
-internal static partial class AnalyticsOperations
+internal static partial class SessionOperations
 {
 [System.Serializable]internal sealed class DeviceCapabilitiesFunc : FSharpFunc<IDeviceAsync, FSharpAsync<Capabilities>>
 {

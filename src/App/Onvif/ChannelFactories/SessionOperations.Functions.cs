@@ -11,11 +11,10 @@ using RecordingFactory = System.ServiceModel.ChannelFactory<onvif10_recording.Re
 namespace App.Onvif.ChannelFactories
 {
     /// <summary>
-    /// The rest of the closures of AnalyticsOperations.cs, AnalyticsOperations.2.cs,
-    /// client.session.cs and onvif-session.fsx.cs: their constructors, the missing Invoke bodies
-    /// and the functions that start them.
+    /// The rest of the closures of the other SessionOperations files: their constructors, the
+    /// Invoke bodies declared apart from them and the functions that start them.
     /// </summary>
-    internal static partial class AnalyticsOperations
+    internal static partial class SessionOperations
     {
         #region Probing
 

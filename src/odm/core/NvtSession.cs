@@ -8,7 +8,7 @@ using App.Onvif.ChannelFactories;
 using odm.onvif;
 using onvif.services;
 using DeviceFactory = System.ServiceModel.ChannelFactory<onvif10_device.Device>;
-using Ops = App.Onvif.ChannelFactories.AnalyticsOperations;
+using Ops = App.Onvif.ChannelFactories.SessionOperations;
 
 namespace odm.core {
   /// <summary>

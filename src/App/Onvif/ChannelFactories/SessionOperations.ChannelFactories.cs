@@ -14,7 +14,7 @@ using Media2Factory = System.ServiceModel.ChannelFactory<onvif.services.IMedia2>
 
 namespace App.Onvif.ChannelFactories
 {
-    internal static partial class AnalyticsOperations
+    internal static partial class SessionOperations
     {
         #region Recording
 

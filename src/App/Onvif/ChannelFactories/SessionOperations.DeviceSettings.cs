@@ -7,7 +7,7 @@ using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Core.CompilerServices;
 namespace App.Onvif.ChannelFactories
 {
-  internal static partial class AnalyticsOperations
+  internal static partial class SessionOperations
   {
     internal sealed partial class BeginGetVideoEncoderConfigs : FSharpFunc<Tuple<onvif.services.Media2GetVideoEncoderConfigurationsRequest, AsyncCallback, Object>, IAsyncResult>
     {
