@@ -19,38 +19,32 @@ namespace RecordingAsync {
       /// Hides the proxy reference from the debugger's variable view.
       /// </summary>
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetServiceCapabilitiesBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetServiceCapabilitiesBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       /// <summary>
       /// FromBeginEnd supplies the callback and state in the tuple. Item2 must reach the proxy
       /// unchanged, or the async never learns that the call has completed.
       /// </summary>
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetServiceCapabilitiesRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetServiceCapabilitiesRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetServiceCapabilities(a0, f0, v0);
+        return this.proxy.BeginGetServiceCapabilities(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetServiceCapabilitiesEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetServiceCapabilitiesResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetServiceCapabilitiesEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetServiceCapabilitiesEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       /// <summary>
       /// Called once, from inside the callback. A fault or transport error raised here fails the
       /// whole workflow.
       /// </summary>
-      public override onvif10_recording.GetServiceCapabilitiesResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetServiceCapabilities(arg00);
+      public override onvif10_recording.GetServiceCapabilitiesResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetServiceCapabilities(result);
       }
     }
 
@@ -62,8 +56,8 @@ namespace RecordingAsync {
       /// Returns the response as-is, including null. Checks on the response belong here if they are
       /// ever needed.
       /// </summary>
-      public override FSharpAsync<onvif10_recording.GetServiceCapabilitiesResponse> Invoke(onvif10_recording.GetServiceCapabilitiesResponse _arg1) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetServiceCapabilitiesResponse>(_arg1);
+      public override FSharpAsync<onvif10_recording.GetServiceCapabilitiesResponse> Invoke(onvif10_recording.GetServiceCapabilitiesResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetServiceCapabilitiesResponse>(response);
       }
     }
 
@@ -89,33 +83,27 @@ namespace RecordingAsync {
     [Serializable()]
     internal class CreateRecordingBeginHandler : FSharpFunc<Tuple<onvif10_recording.CreateRecordingRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateRecordingBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateRecordingBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       /// <summary>
       /// Item2 is the completion callback from FromBeginEnd and must be passed through unchanged.
       /// </summary>
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.CreateRecordingRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.CreateRecordingRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginCreateRecording(a0, f0, v0);
+        return this.proxy.BeginCreateRecording(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class CreateRecordingEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.CreateRecordingResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateRecordingEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateRecordingEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.CreateRecordingResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndCreateRecording(arg00);
+      public override onvif10_recording.CreateRecordingResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndCreateRecording(result);
       }
     }
 
@@ -123,8 +111,8 @@ namespace RecordingAsync {
     internal class CreateRecordingReturnHandler : FSharpFunc<onvif10_recording.CreateRecordingResponse, FSharpAsync<onvif10_recording.CreateRecordingResponse>> {
       internal CreateRecordingReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.CreateRecordingResponse> Invoke(onvif10_recording.CreateRecordingResponse _arg2) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateRecordingResponse>(_arg2);
+      public override FSharpAsync<onvif10_recording.CreateRecordingResponse> Invoke(onvif10_recording.CreateRecordingResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateRecordingResponse>(response);
       }
     }
 
@@ -142,30 +130,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class DeleteRecordingBeginHandler : FSharpFunc<Tuple<onvif10_recording.DeleteRecordingRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteRecordingBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteRecordingBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.DeleteRecordingRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.DeleteRecordingRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginDeleteRecording(a0, f0, v0);
+        return this.proxy.BeginDeleteRecording(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class DeleteRecordingEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.DeleteRecordingResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteRecordingEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteRecordingEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.DeleteRecordingResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndDeleteRecording(arg00);
+      public override onvif10_recording.DeleteRecordingResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndDeleteRecording(result);
       }
     }
 
@@ -173,8 +155,8 @@ namespace RecordingAsync {
     internal class DeleteRecordingReturnHandler : FSharpFunc<onvif10_recording.DeleteRecordingResponse, FSharpAsync<onvif10_recording.DeleteRecordingResponse>> {
       internal DeleteRecordingReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.DeleteRecordingResponse> Invoke(onvif10_recording.DeleteRecordingResponse _arg3) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteRecordingResponse>(_arg3);
+      public override FSharpAsync<onvif10_recording.DeleteRecordingResponse> Invoke(onvif10_recording.DeleteRecordingResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteRecordingResponse>(response);
       }
     }
 
@@ -192,30 +174,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetRecordingsBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetRecordingsRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingsBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingsBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetRecordingsRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetRecordingsRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetRecordings(a0, f0, v0);
+        return this.proxy.BeginGetRecordings(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetRecordingsEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetRecordingsResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingsEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingsEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetRecordingsResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetRecordings(arg00);
+      public override onvif10_recording.GetRecordingsResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetRecordings(result);
       }
     }
 
@@ -223,8 +199,8 @@ namespace RecordingAsync {
     internal class GetRecordingsReturnHandler : FSharpFunc<onvif10_recording.GetRecordingsResponse, FSharpAsync<onvif10_recording.GetRecordingsResponse>> {
       internal GetRecordingsReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetRecordingsResponse> Invoke(onvif10_recording.GetRecordingsResponse _arg4) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingsResponse>(_arg4);
+      public override FSharpAsync<onvif10_recording.GetRecordingsResponse> Invoke(onvif10_recording.GetRecordingsResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingsResponse>(response);
       }
     }
 
@@ -241,30 +217,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class SetRecordingConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.SetRecordingConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.SetRecordingConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.SetRecordingConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginSetRecordingConfiguration(a0, f0, v0);
+        return this.proxy.BeginSetRecordingConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class SetRecordingConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.SetRecordingConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.SetRecordingConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndSetRecordingConfiguration(arg00);
+      public override onvif10_recording.SetRecordingConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndSetRecordingConfiguration(result);
       }
     }
 
@@ -272,8 +242,8 @@ namespace RecordingAsync {
     internal class SetRecordingConfigurationReturnHandler : FSharpFunc<onvif10_recording.SetRecordingConfigurationResponse, FSharpAsync<onvif10_recording.SetRecordingConfigurationResponse>> {
       internal SetRecordingConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.SetRecordingConfigurationResponse> Invoke(onvif10_recording.SetRecordingConfigurationResponse _arg5) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingConfigurationResponse>(_arg5);
+      public override FSharpAsync<onvif10_recording.SetRecordingConfigurationResponse> Invoke(onvif10_recording.SetRecordingConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingConfigurationResponse>(response);
       }
     }
 
@@ -290,30 +260,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetRecordingConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetRecordingConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetRecordingConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetRecordingConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetRecordingConfiguration(a0, f0, v0);
+        return this.proxy.BeginGetRecordingConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetRecordingConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetRecordingConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetRecordingConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetRecordingConfiguration(arg00);
+      public override onvif10_recording.GetRecordingConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetRecordingConfiguration(result);
       }
     }
 
@@ -321,8 +285,8 @@ namespace RecordingAsync {
     internal class GetRecordingConfigurationReturnHandler : FSharpFunc<onvif10_recording.GetRecordingConfigurationResponse, FSharpAsync<onvif10_recording.GetRecordingConfigurationResponse>> {
       internal GetRecordingConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetRecordingConfigurationResponse> Invoke(onvif10_recording.GetRecordingConfigurationResponse _arg6) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingConfigurationResponse>(_arg6);
+      public override FSharpAsync<onvif10_recording.GetRecordingConfigurationResponse> Invoke(onvif10_recording.GetRecordingConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingConfigurationResponse>(response);
       }
     }
 
@@ -339,30 +303,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class CreateTrackBeginHandler : FSharpFunc<Tuple<onvif10_recording.CreateTrackRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateTrackBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateTrackBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.CreateTrackRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.CreateTrackRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginCreateTrack(a0, f0, v0);
+        return this.proxy.BeginCreateTrack(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class CreateTrackEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.CreateTrackResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateTrackEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateTrackEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.CreateTrackResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndCreateTrack(arg00);
+      public override onvif10_recording.CreateTrackResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndCreateTrack(result);
       }
     }
 
@@ -370,8 +328,8 @@ namespace RecordingAsync {
     internal class CreateTrackReturnHandler : FSharpFunc<onvif10_recording.CreateTrackResponse, FSharpAsync<onvif10_recording.CreateTrackResponse>> {
       internal CreateTrackReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.CreateTrackResponse> Invoke(onvif10_recording.CreateTrackResponse _arg7) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateTrackResponse>(_arg7);
+      public override FSharpAsync<onvif10_recording.CreateTrackResponse> Invoke(onvif10_recording.CreateTrackResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateTrackResponse>(response);
       }
     }
 
@@ -388,30 +346,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class DeleteTrackBeginHandler : FSharpFunc<Tuple<onvif10_recording.DeleteTrackRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteTrackBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteTrackBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.DeleteTrackRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.DeleteTrackRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginDeleteTrack(a0, f0, v0);
+        return this.proxy.BeginDeleteTrack(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class DeleteTrackEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.DeleteTrackResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteTrackEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteTrackEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.DeleteTrackResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndDeleteTrack(arg00);
+      public override onvif10_recording.DeleteTrackResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndDeleteTrack(result);
       }
     }
 
@@ -419,8 +371,8 @@ namespace RecordingAsync {
     internal class DeleteTrackReturnHandler : FSharpFunc<onvif10_recording.DeleteTrackResponse, FSharpAsync<onvif10_recording.DeleteTrackResponse>> {
       internal DeleteTrackReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.DeleteTrackResponse> Invoke(onvif10_recording.DeleteTrackResponse _arg8) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteTrackResponse>(_arg8);
+      public override FSharpAsync<onvif10_recording.DeleteTrackResponse> Invoke(onvif10_recording.DeleteTrackResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteTrackResponse>(response);
       }
     }
 
@@ -437,30 +389,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetTrackConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetTrackConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetTrackConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetTrackConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetTrackConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetTrackConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetTrackConfiguration(a0, f0, v0);
+        return this.proxy.BeginGetTrackConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetTrackConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetTrackConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetTrackConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetTrackConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetTrackConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetTrackConfiguration(arg00);
+      public override onvif10_recording.GetTrackConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetTrackConfiguration(result);
       }
     }
 
@@ -468,8 +414,8 @@ namespace RecordingAsync {
     internal class GetTrackConfigurationReturnHandler : FSharpFunc<onvif10_recording.GetTrackConfigurationResponse, FSharpAsync<onvif10_recording.GetTrackConfigurationResponse>> {
       internal GetTrackConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetTrackConfigurationResponse> Invoke(onvif10_recording.GetTrackConfigurationResponse _arg9) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetTrackConfigurationResponse>(_arg9);
+      public override FSharpAsync<onvif10_recording.GetTrackConfigurationResponse> Invoke(onvif10_recording.GetTrackConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetTrackConfigurationResponse>(response);
       }
     }
 
@@ -486,30 +432,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class SetTrackConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.SetTrackConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetTrackConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetTrackConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.SetTrackConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.SetTrackConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginSetTrackConfiguration(a0, f0, v0);
+        return this.proxy.BeginSetTrackConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class SetTrackConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.SetTrackConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetTrackConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetTrackConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.SetTrackConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndSetTrackConfiguration(arg00);
+      public override onvif10_recording.SetTrackConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndSetTrackConfiguration(result);
       }
     }
 
@@ -517,8 +457,8 @@ namespace RecordingAsync {
     internal class SetTrackConfigurationReturnHandler : FSharpFunc<onvif10_recording.SetTrackConfigurationResponse, FSharpAsync<onvif10_recording.SetTrackConfigurationResponse>> {
       internal SetTrackConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.SetTrackConfigurationResponse> Invoke(onvif10_recording.SetTrackConfigurationResponse _arg10) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetTrackConfigurationResponse>(_arg10);
+      public override FSharpAsync<onvif10_recording.SetTrackConfigurationResponse> Invoke(onvif10_recording.SetTrackConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetTrackConfigurationResponse>(response);
       }
     }
 
@@ -535,30 +475,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class CreateRecordingJobBeginHandler : FSharpFunc<Tuple<onvif10_recording.CreateRecordingJobRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateRecordingJobBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateRecordingJobBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.CreateRecordingJobRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.CreateRecordingJobRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginCreateRecordingJob(a0, f0, v0);
+        return this.proxy.BeginCreateRecordingJob(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class CreateRecordingJobEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.CreateRecordingJobResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal CreateRecordingJobEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal CreateRecordingJobEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.CreateRecordingJobResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndCreateRecordingJob(arg00);
+      public override onvif10_recording.CreateRecordingJobResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndCreateRecordingJob(result);
       }
     }
 
@@ -566,8 +500,8 @@ namespace RecordingAsync {
     internal class CreateRecordingJobReturnHandler : FSharpFunc<onvif10_recording.CreateRecordingJobResponse, FSharpAsync<onvif10_recording.CreateRecordingJobResponse>> {
       internal CreateRecordingJobReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.CreateRecordingJobResponse> Invoke(onvif10_recording.CreateRecordingJobResponse _arg11) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateRecordingJobResponse>(_arg11);
+      public override FSharpAsync<onvif10_recording.CreateRecordingJobResponse> Invoke(onvif10_recording.CreateRecordingJobResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.CreateRecordingJobResponse>(response);
       }
     }
 
@@ -584,30 +518,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class DeleteRecordingJobBeginHandler : FSharpFunc<Tuple<onvif10_recording.DeleteRecordingJobRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteRecordingJobBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteRecordingJobBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.DeleteRecordingJobRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.DeleteRecordingJobRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginDeleteRecordingJob(a0, f0, v0);
+        return this.proxy.BeginDeleteRecordingJob(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class DeleteRecordingJobEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.DeleteRecordingJobResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal DeleteRecordingJobEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal DeleteRecordingJobEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.DeleteRecordingJobResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndDeleteRecordingJob(arg00);
+      public override onvif10_recording.DeleteRecordingJobResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndDeleteRecordingJob(result);
       }
     }
 
@@ -615,8 +543,8 @@ namespace RecordingAsync {
     internal class DeleteRecordingJobReturnHandler : FSharpFunc<onvif10_recording.DeleteRecordingJobResponse, FSharpAsync<onvif10_recording.DeleteRecordingJobResponse>> {
       internal DeleteRecordingJobReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.DeleteRecordingJobResponse> Invoke(onvif10_recording.DeleteRecordingJobResponse _arg12) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteRecordingJobResponse>(_arg12);
+      public override FSharpAsync<onvif10_recording.DeleteRecordingJobResponse> Invoke(onvif10_recording.DeleteRecordingJobResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.DeleteRecordingJobResponse>(response);
       }
     }
 
@@ -633,30 +561,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetRecordingJobsBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetRecordingJobsRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobsBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobsBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetRecordingJobsRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetRecordingJobsRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetRecordingJobs(a0, f0, v0);
+        return this.proxy.BeginGetRecordingJobs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetRecordingJobsEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetRecordingJobsResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobsEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobsEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetRecordingJobsResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetRecordingJobs(arg00);
+      public override onvif10_recording.GetRecordingJobsResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetRecordingJobs(result);
       }
     }
 
@@ -664,8 +586,8 @@ namespace RecordingAsync {
     internal class GetRecordingJobsReturnHandler : FSharpFunc<onvif10_recording.GetRecordingJobsResponse, FSharpAsync<onvif10_recording.GetRecordingJobsResponse>> {
       internal GetRecordingJobsReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetRecordingJobsResponse> Invoke(onvif10_recording.GetRecordingJobsResponse _arg13) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobsResponse>(_arg13);
+      public override FSharpAsync<onvif10_recording.GetRecordingJobsResponse> Invoke(onvif10_recording.GetRecordingJobsResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobsResponse>(response);
       }
     }
 
@@ -682,30 +604,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class SetRecordingJobConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.SetRecordingJobConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingJobConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingJobConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.SetRecordingJobConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.SetRecordingJobConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginSetRecordingJobConfiguration(a0, f0, v0);
+        return this.proxy.BeginSetRecordingJobConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class SetRecordingJobConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.SetRecordingJobConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingJobConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingJobConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.SetRecordingJobConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndSetRecordingJobConfiguration(arg00);
+      public override onvif10_recording.SetRecordingJobConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndSetRecordingJobConfiguration(result);
       }
     }
 
@@ -713,8 +629,8 @@ namespace RecordingAsync {
     internal class SetRecordingJobConfigurationReturnHandler : FSharpFunc<onvif10_recording.SetRecordingJobConfigurationResponse, FSharpAsync<onvif10_recording.SetRecordingJobConfigurationResponse>> {
       internal SetRecordingJobConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.SetRecordingJobConfigurationResponse> Invoke(onvif10_recording.SetRecordingJobConfigurationResponse _arg14) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingJobConfigurationResponse>(_arg14);
+      public override FSharpAsync<onvif10_recording.SetRecordingJobConfigurationResponse> Invoke(onvif10_recording.SetRecordingJobConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingJobConfigurationResponse>(response);
       }
     }
 
@@ -731,30 +647,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetRecordingJobConfigurationBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetRecordingJobConfigurationRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobConfigurationBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobConfigurationBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetRecordingJobConfigurationRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetRecordingJobConfigurationRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetRecordingJobConfiguration(a0, f0, v0);
+        return this.proxy.BeginGetRecordingJobConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetRecordingJobConfigurationEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetRecordingJobConfigurationResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobConfigurationEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobConfigurationEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetRecordingJobConfigurationResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetRecordingJobConfiguration(arg00);
+      public override onvif10_recording.GetRecordingJobConfigurationResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetRecordingJobConfiguration(result);
       }
     }
 
@@ -762,8 +672,8 @@ namespace RecordingAsync {
     internal class GetRecordingJobConfigurationReturnHandler : FSharpFunc<onvif10_recording.GetRecordingJobConfigurationResponse, FSharpAsync<onvif10_recording.GetRecordingJobConfigurationResponse>> {
       internal GetRecordingJobConfigurationReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetRecordingJobConfigurationResponse> Invoke(onvif10_recording.GetRecordingJobConfigurationResponse _arg15) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobConfigurationResponse>(_arg15);
+      public override FSharpAsync<onvif10_recording.GetRecordingJobConfigurationResponse> Invoke(onvif10_recording.GetRecordingJobConfigurationResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobConfigurationResponse>(response);
       }
     }
 
@@ -780,30 +690,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class SetRecordingJobModeBeginHandler : FSharpFunc<Tuple<onvif10_recording.SetRecordingJobModeRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingJobModeBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingJobModeBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.SetRecordingJobModeRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.SetRecordingJobModeRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginSetRecordingJobMode(a0, f0, v0);
+        return this.proxy.BeginSetRecordingJobMode(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class SetRecordingJobModeEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.SetRecordingJobModeResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal SetRecordingJobModeEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal SetRecordingJobModeEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.SetRecordingJobModeResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndSetRecordingJobMode(arg00);
+      public override onvif10_recording.SetRecordingJobModeResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndSetRecordingJobMode(result);
       }
     }
 
@@ -811,8 +715,8 @@ namespace RecordingAsync {
     internal class SetRecordingJobModeReturnHandler : FSharpFunc<onvif10_recording.SetRecordingJobModeResponse, FSharpAsync<onvif10_recording.SetRecordingJobModeResponse>> {
       internal SetRecordingJobModeReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.SetRecordingJobModeResponse> Invoke(onvif10_recording.SetRecordingJobModeResponse _arg16) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingJobModeResponse>(_arg16);
+      public override FSharpAsync<onvif10_recording.SetRecordingJobModeResponse> Invoke(onvif10_recording.SetRecordingJobModeResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.SetRecordingJobModeResponse>(response);
       }
     }
 
@@ -830,30 +734,24 @@ namespace RecordingAsync {
     [Serializable()]
     internal class GetRecordingJobStateBeginHandler : FSharpFunc<Tuple<onvif10_recording.GetRecordingJobStateRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobStateBeginHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobStateBeginHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<onvif10_recording.GetRecordingJobStateRequest, System.AsyncCallback, object> tupledArg) {
-        onvif10_recording.GetRecordingJobStateRequest a0;
-        System.AsyncCallback f0;
-        object v0;
-        a0 = tupledArg.Item1;
-        f0 = tupledArg.Item2;
-        v0 = tupledArg.Item3;
-        return this.objectArg.BeginGetRecordingJobState(a0, f0, v0);
+        return this.proxy.BeginGetRecordingJobState(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
       }
     }
 
     [Serializable()]
     internal class GetRecordingJobStateEndHandler : FSharpFunc<System.IAsyncResult, onvif10_recording.GetRecordingJobStateResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public onvif10_recording.RecordingPort objectArg;
-      internal GetRecordingJobStateEndHandler(onvif10_recording.RecordingPort objectArg) {
-        this.objectArg = objectArg;
+      public onvif10_recording.RecordingPort proxy;
+      internal GetRecordingJobStateEndHandler(onvif10_recording.RecordingPort proxy) {
+        this.proxy = proxy;
       }
-      public override onvif10_recording.GetRecordingJobStateResponse Invoke(System.IAsyncResult arg00) {
-        return this.objectArg.EndGetRecordingJobState(arg00);
+      public override onvif10_recording.GetRecordingJobStateResponse Invoke(System.IAsyncResult result) {
+        return this.proxy.EndGetRecordingJobState(result);
       }
     }
 
@@ -861,8 +759,8 @@ namespace RecordingAsync {
     internal class GetRecordingJobStateReturnHandler : FSharpFunc<onvif10_recording.GetRecordingJobStateResponse, FSharpAsync<onvif10_recording.GetRecordingJobStateResponse>> {
       internal GetRecordingJobStateReturnHandler() {
       }
-      public override FSharpAsync<onvif10_recording.GetRecordingJobStateResponse> Invoke(onvif10_recording.GetRecordingJobStateResponse _arg17) {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobStateResponse>(_arg17);
+      public override FSharpAsync<onvif10_recording.GetRecordingJobStateResponse> Invoke(onvif10_recording.GetRecordingJobStateResponse response) {
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif10_recording.GetRecordingJobStateResponse>(response);
       }
     }
 

@@ -82,7 +82,7 @@ namespace odm.core {
       this.credentials = credentials;
       getDeviceUnsecureFactory = FuncConvert.FromFunc<bool, FSharpAsync<DeviceFactory>>(useTls => DeviceFactoryAsync(false, useTls));
       getDeviceFactory = FuncConvert.FromFunc<bool, FSharpAsync<DeviceFactory>>(useTls => DeviceFactoryAsync(this.credentials != null, useTls));
-      getMedia2Factory = new Ops.ChannelFactoryByTls(new Ops.Media2ChannelAsync { @this = this });
+      getMedia2Factory = new Ops.Media2ChannelForward(new Ops.Media2ChannelAsync { @this = this });
       getEventFactory = new Ops.EventChannelForward(new Ops.EventChannelAsync { @this = this });
       getSubscriptionManagerFactory = new Ops.SubscriptionChannelForward(new Ops.SubscriptionChannelAsync { @this = this });
       getRecordingFactory = new Ops.RecordingChannelForward(new Ops.RecordingChannelAsync { @this = this });

@@ -23,11 +23,11 @@ namespace App.Onvif.ChannelFactories
         internal sealed class ProbeBeginInvoker : FSharpFunc<Tuple<onvif10_network.ProbeRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.DiscoveryLookupPort objectArg;
+            public onvif10_network.DiscoveryLookupPort proxy;
             [DebuggerNonUserCode]
-            internal ProbeBeginInvoker(onvif10_network.DiscoveryLookupPort objectArg)
+            internal ProbeBeginInvoker(onvif10_network.DiscoveryLookupPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             /// <summary>
@@ -39,7 +39,7 @@ namespace App.Onvif.ChannelFactories
             {
                 onvif10_network.ProbeRequest request = tupledArg.Item1;
                 AsyncCallback callback = tupledArg.Item2;
-                return this.objectArg.BeginProbe(request, callback, tupledArg.Item3);
+                return this.proxy.BeginProbe(request, callback, tupledArg.Item3);
             }
         }
         /// <summary>
@@ -50,11 +50,11 @@ namespace App.Onvif.ChannelFactories
         internal sealed class ProbeEndInvoker : FSharpFunc<IAsyncResult, onvif10_network.ProbeResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.DiscoveryLookupPort objectArg;
+            public onvif10_network.DiscoveryLookupPort proxy;
             [DebuggerNonUserCode]
-            internal ProbeEndInvoker(onvif10_network.DiscoveryLookupPort objectArg)
+            internal ProbeEndInvoker(onvif10_network.DiscoveryLookupPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             /// <summary>
@@ -63,7 +63,7 @@ namespace App.Onvif.ChannelFactories
             /// </summary>
             public override onvif10_network.ProbeResponse Invoke(IAsyncResult result)
             {
-                return this.objectArg.EndProbe(result);
+                return this.proxy.EndProbe(result);
             }
         }
         /// <summary>
@@ -82,14 +82,14 @@ namespace App.Onvif.ChannelFactories
                 // The proxy is read when Invoke runs, not when this object is built, so a proxy
                 // replaced before then is the one used.
                 onvif10_network.DiscoveryLookupPort port = @this.proxy;
-                ProbeBeginInvoker objectArg = new ProbeBeginInvoker(port);
+                ProbeBeginInvoker proxy = new ProbeBeginInvoker(port);
                 // The end invoker must target the same proxy as the begin invoker, because an
                 // IAsyncResult may only be ended on the object that issued it.
                 port = @this.proxy;
                 // Nothing goes on the wire until the returned async is started. The null cancel
                 // argument means no cancel action is supplied, so cancelling the workflow does not
                 // abort a call that has already begun.
-                return defaultAsyncBuilder.Bind<onvif10_network.ProbeResponse, onvif10_network.ProbeResponse>(FSharpAsync.FromBeginEnd<onvif10_network.ProbeRequest, onvif10_network.ProbeResponse>(requestArg, objectArg, new ProbeEndInvoker(port), null), AsyncBridge.ProbeResponseAsyncReturn.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_network.ProbeResponse, onvif10_network.ProbeResponse>(FSharpAsync.FromBeginEnd<onvif10_network.ProbeRequest, onvif10_network.ProbeResponse>(requestArg, proxy, new ProbeEndInvoker(port), null), AsyncBridge.ProbeResponseAsyncReturn.Instance);
             }
         }
         /// <summary>
@@ -105,11 +105,11 @@ namespace App.Onvif.ChannelFactories
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_network.HelloRequest requestArg = this.request;
                 onvif10_network.RemoteDiscoveryPort port = @this.proxy;
-                HelloBeginInvoker objectArg = new HelloBeginInvoker(port);
+                HelloBeginInvoker proxy = new HelloBeginInvoker(port);
                 port = @this.proxy;
                 // Same shape as the probe workflow. Hello goes through the remote discovery port,
                 // and the Bind/Return pair hands the response back unchanged.
-                return defaultAsyncBuilder.Bind<onvif10_network.HelloResponse, onvif10_network.HelloResponse>(FSharpAsync.FromBeginEnd<onvif10_network.HelloRequest, onvif10_network.HelloResponse>(requestArg, objectArg, new HelloEndInvoker(port), null), AsyncBridge.HelloResponseAsyncReturn.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_network.HelloResponse, onvif10_network.HelloResponse>(FSharpAsync.FromBeginEnd<onvif10_network.HelloRequest, onvif10_network.HelloResponse>(requestArg, proxy, new HelloEndInvoker(port), null), AsyncBridge.HelloResponseAsyncReturn.Instance);
             }
         }
         /// <summary>
@@ -125,45 +125,45 @@ namespace App.Onvif.ChannelFactories
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_network.ByeRequest requestArg = this.request;
                 onvif10_network.RemoteDiscoveryPort port = @this.proxy;
-                ByeBeginInvoker objectArg = new ByeBeginInvoker(port);
+                ByeBeginInvoker proxy = new ByeBeginInvoker(port);
                 port = @this.proxy;
                 // Same shape as the hello workflow, using the bye begin/end pair on the same
                 // remote discovery port.
-                return defaultAsyncBuilder.Bind<onvif10_network.ByeResponse, onvif10_network.ByeResponse>(FSharpAsync.FromBeginEnd<onvif10_network.ByeRequest, onvif10_network.ByeResponse>(requestArg, objectArg, new ByeEndInvoker(port), null), AsyncBridge.ByeResponseAsyncReturn.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_network.ByeResponse, onvif10_network.ByeResponse>(FSharpAsync.FromBeginEnd<onvif10_network.ByeRequest, onvif10_network.ByeResponse>(requestArg, proxy, new ByeEndInvoker(port), null), AsyncBridge.ByeResponseAsyncReturn.Instance);
             }
         }
         [Serializable]
         internal sealed class HelloBeginInvoker : FSharpFunc<Tuple<onvif10_network.HelloRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.RemoteDiscoveryPort objectArg;
+            public onvif10_network.RemoteDiscoveryPort proxy;
             [DebuggerNonUserCode]
-            internal HelloBeginInvoker(onvif10_network.RemoteDiscoveryPort objectArg)
+            internal HelloBeginInvoker(onvif10_network.RemoteDiscoveryPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<onvif10_network.HelloRequest, AsyncCallback, object> tupledArg)
             {
                 onvif10_network.HelloRequest request = tupledArg.Item1;
                 AsyncCallback callback = tupledArg.Item2;
-                return this.objectArg.BeginHello(request, callback, tupledArg.Item3);
+                return this.proxy.BeginHello(request, callback, tupledArg.Item3);
             }
         }
         [Serializable]
         internal sealed class HelloEndInvoker : FSharpFunc<IAsyncResult, onvif10_network.HelloResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.RemoteDiscoveryPort objectArg;
+            public onvif10_network.RemoteDiscoveryPort proxy;
             [DebuggerNonUserCode]
-            internal HelloEndInvoker(onvif10_network.RemoteDiscoveryPort objectArg)
+            internal HelloEndInvoker(onvif10_network.RemoteDiscoveryPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override onvif10_network.HelloResponse Invoke(IAsyncResult result)
             {
-                return this.objectArg.EndHello(result);
+                return this.proxy.EndHello(result);
             }
         }
         [Serializable]
@@ -206,34 +206,34 @@ namespace App.Onvif.ChannelFactories
         internal sealed class ByeBeginInvoker : FSharpFunc<Tuple<onvif10_network.ByeRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.RemoteDiscoveryPort objectArg;
+            public onvif10_network.RemoteDiscoveryPort proxy;
             [DebuggerNonUserCode]
-            internal ByeBeginInvoker(onvif10_network.RemoteDiscoveryPort objectArg)
+            internal ByeBeginInvoker(onvif10_network.RemoteDiscoveryPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<onvif10_network.ByeRequest, AsyncCallback, object> tupledArg)
             {
                 onvif10_network.ByeRequest request = tupledArg.Item1;
                 AsyncCallback callback = tupledArg.Item2;
-                return this.objectArg.BeginBye(request, callback, tupledArg.Item3);
+                return this.proxy.BeginBye(request, callback, tupledArg.Item3);
             }
         }
         [Serializable]
         internal sealed class ByeEndInvoker : FSharpFunc<IAsyncResult, onvif10_network.ByeResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_network.RemoteDiscoveryPort objectArg;
+            public onvif10_network.RemoteDiscoveryPort proxy;
             [DebuggerNonUserCode]
-            internal ByeEndInvoker(onvif10_network.RemoteDiscoveryPort objectArg)
+            internal ByeEndInvoker(onvif10_network.RemoteDiscoveryPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override onvif10_network.ByeResponse Invoke(IAsyncResult result)
             {
-                return this.objectArg.EndBye(result);
+                return this.proxy.EndBye(result);
             }
         }
         [Serializable]

@@ -27,15 +27,15 @@ namespace App.Onvif.ChannelFactories
             /// and not reassigned in this file.
             /// </summary>
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             /// <summary>
             /// Marked as non-user code so the debugger steps over this constructor.
             /// </summary>
             [DebuggerNonUserCode]
-            internal GetServiceCapabilitiesBeginCall(DeviceIOPort objectArg)
+            internal GetServiceCapabilitiesBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetServiceCapabilitiesRequest, AsyncCallback, object> tupledArg)
@@ -43,7 +43,7 @@ namespace App.Onvif.ChannelFactories
                 // Item2 is the completion callback that FSharpAsync.FromBeginEnd supplies, and
                 // Item3 is its state. Both must reach the proxy unchanged, or End is never called
                 // and the workflow never resumes.
-                return objectArg.BeginGetServiceCapabilities(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetServiceCapabilities(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -55,12 +55,12 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetServiceCapabilitiesEndCall : FSharpFunc<IAsyncResult, GetServiceCapabilitiesResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetServiceCapabilitiesEndCall(DeviceIOPort objectArg)
+            internal GetServiceCapabilitiesEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetServiceCapabilitiesResponse Invoke(IAsyncResult result)
@@ -68,7 +68,7 @@ namespace App.Onvif.ChannelFactories
                 // End must receive the IAsyncResult returned by the matching Begin on this same
                 // proxy. An exception thrown here, such as a fault reported by the device, becomes
                 // the exception of the async workflow.
-                return objectArg.EndGetServiceCapabilities(result);
+                return proxy.EndGetServiceCapabilities(result);
             }
         }
 
@@ -133,17 +133,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetRelayOutputOptionsBeginCall : FSharpFunc<Tuple<GetRelayOutputOptionsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetRelayOutputOptionsBeginCall(DeviceIOPort objectArg)
+            internal GetRelayOutputOptionsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetRelayOutputOptionsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetRelayOutputOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetRelayOutputOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -151,17 +151,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetRelayOutputOptionsEndCall : FSharpFunc<IAsyncResult, GetRelayOutputOptionsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetRelayOutputOptionsEndCall(DeviceIOPort objectArg)
+            internal GetRelayOutputOptionsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetRelayOutputOptionsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetRelayOutputOptions(result);
+                return proxy.EndGetRelayOutputOptions(result);
             }
         }
 
@@ -209,17 +209,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourcesBeginCall : FSharpFunc<Tuple<GetAudioSourcesRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourcesBeginCall(DeviceIOPort objectArg)
+            internal GetAudioSourcesBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioSourcesRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioSources(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioSources(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -227,17 +227,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourcesEndCall : FSharpFunc<IAsyncResult, GetAudioSourcesResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourcesEndCall(DeviceIOPort objectArg)
+            internal GetAudioSourcesEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioSourcesResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioSources(result);
+                return proxy.EndGetAudioSources(result);
             }
         }
 
@@ -288,17 +288,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputsBeginCall : FSharpFunc<Tuple<GetAudioOutputsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputsBeginCall(DeviceIOPort objectArg)
+            internal GetAudioOutputsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioOutputsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -306,17 +306,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputsEndCall : FSharpFunc<IAsyncResult, GetAudioOutputsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputsEndCall(DeviceIOPort objectArg)
+            internal GetAudioOutputsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioOutputsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioOutputs(result);
+                return proxy.EndGetAudioOutputs(result);
             }
         }
 
@@ -363,17 +363,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourcesBeginCall : FSharpFunc<Tuple<GetVideoSourcesRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourcesBeginCall(DeviceIOPort objectArg)
+            internal GetVideoSourcesBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoSourcesRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoSources(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoSources(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -381,17 +381,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourcesEndCall : FSharpFunc<IAsyncResult, GetVideoSourcesResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourcesEndCall(DeviceIOPort objectArg)
+            internal GetVideoSourcesEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoSourcesResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoSources(result);
+                return proxy.EndGetVideoSources(result);
             }
         }
 
@@ -438,17 +438,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputsBeginCall : FSharpFunc<Tuple<GetVideoOutputsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputsBeginCall(DeviceIOPort objectArg)
+            internal GetVideoOutputsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoOutputsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -456,17 +456,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputsEndCall : FSharpFunc<IAsyncResult, GetVideoOutputsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputsEndCall(DeviceIOPort objectArg)
+            internal GetVideoOutputsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoOutputsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoOutputs(result);
+                return proxy.EndGetVideoOutputs(result);
             }
         }
 
@@ -516,17 +516,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourceConfigurationBeginCall : FSharpFunc<Tuple<GetVideoSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourceConfigurationBeginCall(DeviceIOPort objectArg)
+            internal GetVideoSourceConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -534,17 +534,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourceConfigurationEndCall : FSharpFunc<IAsyncResult, GetVideoSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourceConfigurationEndCall(DeviceIOPort objectArg)
+            internal GetVideoSourceConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoSourceConfigurationResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoSourceConfiguration(result);
+                return proxy.EndGetVideoSourceConfiguration(result);
             }
         }
 
@@ -595,17 +595,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputConfigurationBeginCall : FSharpFunc<Tuple<GetVideoOutputConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputConfigurationBeginCall(DeviceIOPort objectArg)
+            internal GetVideoOutputConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoOutputConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -613,17 +613,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputConfigurationEndCall : FSharpFunc<IAsyncResult, GetVideoOutputConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputConfigurationEndCall(DeviceIOPort objectArg)
+            internal GetVideoOutputConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoOutputConfigurationResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoOutputConfiguration(result);
+                return proxy.EndGetVideoOutputConfiguration(result);
             }
         }
 
@@ -672,17 +672,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourceConfigurationBeginCall : FSharpFunc<Tuple<GetAudioSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourceConfigurationBeginCall(DeviceIOPort objectArg)
+            internal GetAudioSourceConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -690,17 +690,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourceConfigurationEndCall : FSharpFunc<IAsyncResult, GetAudioSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourceConfigurationEndCall(DeviceIOPort objectArg)
+            internal GetAudioSourceConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioSourceConfigurationResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioSourceConfiguration(result);
+                return proxy.EndGetAudioSourceConfiguration(result);
             }
         }
 
@@ -750,17 +750,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputConfigurationBeginCall : FSharpFunc<Tuple<GetAudioOutputConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputConfigurationBeginCall(DeviceIOPort objectArg)
+            internal GetAudioOutputConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioOutputConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -768,17 +768,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputConfigurationEndCall : FSharpFunc<IAsyncResult, GetAudioOutputConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputConfigurationEndCall(DeviceIOPort objectArg)
+            internal GetAudioOutputConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioOutputConfigurationResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioOutputConfiguration(result);
+                return proxy.EndGetAudioOutputConfiguration(result);
             }
         }
 
@@ -826,17 +826,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetVideoSourceConfigurationBeginCall : FSharpFunc<Tuple<SetVideoSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetVideoSourceConfigurationBeginCall(DeviceIOPort objectArg)
+            internal SetVideoSourceConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetVideoSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetVideoSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetVideoSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -844,19 +844,19 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetVideoSourceConfigurationEndCall : FSharpFunc<IAsyncResult, SetVideoSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetVideoSourceConfigurationEndCall(DeviceIOPort objectArg)
+            internal SetVideoSourceConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetVideoSourceConfigurationResponse Invoke(IAsyncResult result)
             {
                 // The response arrives only after the device answers. A fault here means the
                 // change was reported as failed.
-                return objectArg.EndSetVideoSourceConfiguration(result);
+                return proxy.EndSetVideoSourceConfiguration(result);
             }
         }
 
@@ -906,17 +906,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetVideoOutputConfigurationBeginCall : FSharpFunc<Tuple<SetVideoOutputConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetVideoOutputConfigurationBeginCall(DeviceIOPort objectArg)
+            internal SetVideoOutputConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetVideoOutputConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetVideoOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetVideoOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -924,18 +924,18 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetVideoOutputConfigurationEndCall : FSharpFunc<IAsyncResult, SetVideoOutputConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetVideoOutputConfigurationEndCall(DeviceIOPort objectArg)
+            internal SetVideoOutputConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetVideoOutputConfigurationResponse Invoke(IAsyncResult result)
             {
                 // A fault from the device is thrown here and fails the workflow.
-                return objectArg.EndSetVideoOutputConfiguration(result);
+                return proxy.EndSetVideoOutputConfiguration(result);
             }
         }
 
@@ -985,17 +985,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetAudioSourceConfigurationBeginCall : FSharpFunc<Tuple<SetAudioSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetAudioSourceConfigurationBeginCall(DeviceIOPort objectArg)
+            internal SetAudioSourceConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetAudioSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetAudioSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetAudioSourceConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1003,18 +1003,18 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetAudioSourceConfigurationEndCall : FSharpFunc<IAsyncResult, SetAudioSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetAudioSourceConfigurationEndCall(DeviceIOPort objectArg)
+            internal SetAudioSourceConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetAudioSourceConfigurationResponse Invoke(IAsyncResult result)
             {
                 // Called once the device replies. An exception here fails the workflow.
-                return objectArg.EndSetAudioSourceConfiguration(result);
+                return proxy.EndSetAudioSourceConfiguration(result);
             }
         }
 
@@ -1063,17 +1063,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetAudioOutputConfigurationBeginCall : FSharpFunc<Tuple<SetAudioOutputConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetAudioOutputConfigurationBeginCall(DeviceIOPort objectArg)
+            internal SetAudioOutputConfigurationBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetAudioOutputConfigurationRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetAudioOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetAudioOutputConfiguration(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1081,18 +1081,18 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetAudioOutputConfigurationEndCall : FSharpFunc<IAsyncResult, SetAudioOutputConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetAudioOutputConfigurationEndCall(DeviceIOPort objectArg)
+            internal SetAudioOutputConfigurationEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetAudioOutputConfigurationResponse Invoke(IAsyncResult result)
             {
                 // Thrown faults propagate as the workflow's exception.
-                return objectArg.EndSetAudioOutputConfiguration(result);
+                return proxy.EndSetAudioOutputConfiguration(result);
             }
         }
 
@@ -1139,17 +1139,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourceConfigurationOptionsBeginCall : FSharpFunc<Tuple<GetVideoSourceConfigurationOptionsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourceConfigurationOptionsBeginCall(DeviceIOPort objectArg)
+            internal GetVideoSourceConfigurationOptionsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoSourceConfigurationOptionsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoSourceConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoSourceConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1157,17 +1157,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoSourceConfigurationOptionsEndCall : FSharpFunc<IAsyncResult, GetVideoSourceConfigurationOptionsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoSourceConfigurationOptionsEndCall(DeviceIOPort objectArg)
+            internal GetVideoSourceConfigurationOptionsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoSourceConfigurationOptionsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoSourceConfigurationOptions(result);
+                return proxy.EndGetVideoSourceConfigurationOptions(result);
             }
         }
 
@@ -1217,17 +1217,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputConfigurationOptionsBeginCall : FSharpFunc<Tuple<GetVideoOutputConfigurationOptionsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputConfigurationOptionsBeginCall(DeviceIOPort objectArg)
+            internal GetVideoOutputConfigurationOptionsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetVideoOutputConfigurationOptionsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetVideoOutputConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetVideoOutputConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1235,17 +1235,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetVideoOutputConfigurationOptionsEndCall : FSharpFunc<IAsyncResult, GetVideoOutputConfigurationOptionsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetVideoOutputConfigurationOptionsEndCall(DeviceIOPort objectArg)
+            internal GetVideoOutputConfigurationOptionsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetVideoOutputConfigurationOptionsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetVideoOutputConfigurationOptions(result);
+                return proxy.EndGetVideoOutputConfigurationOptions(result);
             }
         }
 
@@ -1295,17 +1295,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourceConfigurationOptionsBeginCall : FSharpFunc<Tuple<GetAudioSourceConfigurationOptionsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourceConfigurationOptionsBeginCall(DeviceIOPort objectArg)
+            internal GetAudioSourceConfigurationOptionsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioSourceConfigurationOptionsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioSourceConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioSourceConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1313,17 +1313,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioSourceConfigurationOptionsEndCall : FSharpFunc<IAsyncResult, GetAudioSourceConfigurationOptionsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioSourceConfigurationOptionsEndCall(DeviceIOPort objectArg)
+            internal GetAudioSourceConfigurationOptionsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioSourceConfigurationOptionsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioSourceConfigurationOptions(result);
+                return proxy.EndGetAudioSourceConfigurationOptions(result);
             }
         }
 
@@ -1370,17 +1370,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputConfigurationOptionsBeginCall : FSharpFunc<Tuple<GetAudioOutputConfigurationOptionsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputConfigurationOptionsBeginCall(DeviceIOPort objectArg)
+            internal GetAudioOutputConfigurationOptionsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetAudioOutputConfigurationOptionsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetAudioOutputConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetAudioOutputConfigurationOptions(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1388,17 +1388,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetAudioOutputConfigurationOptionsEndCall : FSharpFunc<IAsyncResult, GetAudioOutputConfigurationOptionsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetAudioOutputConfigurationOptionsEndCall(DeviceIOPort objectArg)
+            internal GetAudioOutputConfigurationOptionsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetAudioOutputConfigurationOptionsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetAudioOutputConfigurationOptions(result);
+                return proxy.EndGetAudioOutputConfigurationOptions(result);
             }
         }
 
@@ -1447,17 +1447,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetRelayOutputsBeginCall : FSharpFunc<Tuple<GetRelayOutputsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetRelayOutputsBeginCall(DeviceIOPort objectArg)
+            internal GetRelayOutputsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<GetRelayOutputsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginGetRelayOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginGetRelayOutputs(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1465,17 +1465,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class GetRelayOutputsEndCall : FSharpFunc<IAsyncResult, GetRelayOutputsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal GetRelayOutputsEndCall(DeviceIOPort objectArg)
+            internal GetRelayOutputsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override GetRelayOutputsResponse Invoke(IAsyncResult result)
             {
-                return objectArg.EndGetRelayOutputs(result);
+                return proxy.EndGetRelayOutputs(result);
             }
         }
 
@@ -1524,17 +1524,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetRelayOutputSettingsBeginCall : FSharpFunc<Tuple<SetRelayOutputSettingsRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetRelayOutputSettingsBeginCall(DeviceIOPort objectArg)
+            internal SetRelayOutputSettingsBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetRelayOutputSettingsRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetRelayOutputSettings(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetRelayOutputSettings(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1542,18 +1542,18 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetRelayOutputSettingsEndCall : FSharpFunc<IAsyncResult, SetRelayOutputSettingsResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetRelayOutputSettingsEndCall(DeviceIOPort objectArg)
+            internal SetRelayOutputSettingsEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetRelayOutputSettingsResponse Invoke(IAsyncResult result)
             {
                 // Called once the device answers. A fault here fails the workflow.
-                return objectArg.EndSetRelayOutputSettings(result);
+                return proxy.EndSetRelayOutputSettings(result);
             }
         }
 
@@ -1604,17 +1604,17 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetRelayOutputStateBeginCall : FSharpFunc<Tuple<SetRelayOutputStateRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetRelayOutputStateBeginCall(DeviceIOPort objectArg)
+            internal SetRelayOutputStateBeginCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override IAsyncResult Invoke(Tuple<SetRelayOutputStateRequest, AsyncCallback, object> tupledArg)
             {
-                return objectArg.BeginSetRelayOutputState(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
+                return proxy.BeginSetRelayOutputState(tupledArg.Item1, tupledArg.Item2, tupledArg.Item3);
             }
         }
 
@@ -1622,19 +1622,19 @@ namespace App.Onvif.ChannelFactories
         internal sealed class SetRelayOutputStateEndCall : FSharpFunc<IAsyncResult, SetRelayOutputStateResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public DeviceIOPort objectArg;
+            public DeviceIOPort proxy;
 
             [DebuggerNonUserCode]
-            internal SetRelayOutputStateEndCall(DeviceIOPort objectArg)
+            internal SetRelayOutputStateEndCall(DeviceIOPort proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
 
             public override SetRelayOutputStateResponse Invoke(IAsyncResult result)
             {
                 // The workflow completes only after this returns, which happens once the device
                 // has replied.
-                return objectArg.EndSetRelayOutputState(result);
+                return proxy.EndSetRelayOutputState(result);
             }
         }
 

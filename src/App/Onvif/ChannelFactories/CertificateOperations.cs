@@ -3,7 +3,7 @@ namespace App.Onvif.ChannelFactories {
   using Microsoft.FSharp.Control;
   using Microsoft.FSharp.Core;
   using onvif10_device;
-  using dotnet=onvif.services;
+  using services = onvif.services;
 
     internal static partial class CertificateOperations {
     /// <summary>
@@ -16,13 +16,13 @@ namespace App.Onvif.ChannelFactories {
       /// Hidden from the debugger's variable views. This is the proxy that every call goes through.
       /// </summary>
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       /// <summary>
       /// The debugger steps over this constructor.
       /// </summary>
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetCertificatesBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetCertificatesBegin(Device proxy) {
+        this.proxy = proxy;
       }
       /// <summary>
       /// Unpacks the tuple built by FromBeginEnd and forwards its parts to the proxy. The
@@ -30,10 +30,10 @@ namespace App.Onvif.ChannelFactories {
       /// pattern requires.
       /// </summary>
       public override System.IAsyncResult Invoke(Tuple<GetCertificatesRequest,System.AsyncCallback,object> tupledArg) {
-        GetCertificatesRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginGetCertificates(item, item2, item3);
+        GetCertificatesRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginGetCertificates(request, callback, state);
       }
     }
     /// <summary>
@@ -42,30 +42,30 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class GetCertificatesEnd : FSharpFunc<System.IAsyncResult, GetCertificatesResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetCertificatesEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetCertificatesEnd(Device proxy) {
+        this.proxy = proxy;
       }
       /// <summary>
       /// Runs after the callback fires. A fault from the service surfaces as an exception here, and
       /// so through the async workflow.
       /// </summary>
       public override GetCertificatesResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndGetCertificates(result);
+        return proxy.EndGetCertificates(result);
       }
     }
     /// <summary>
     /// Maps the raw response to the array the caller sees.
     /// </summary>
     [System.Serializable]
-    internal sealed class GetCertificatesResultSelector : FSharpFunc<GetCertificatesResponse, FSharpAsync<dotnet.Certificate[]>> {
+    internal sealed class GetCertificatesResultSelector : FSharpFunc<GetCertificatesResponse, FSharpAsync<services.Certificate[]>> {
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
       internal GetCertificatesResultSelector() {
       }
-      public override FSharpAsync<dotnet.Certificate[]> Invoke(GetCertificatesResponse response) {
+      public override FSharpAsync<services.Certificate[]> Invoke(GetCertificatesResponse response) {
         // Returns the certificate array as the response holds it, with no filtering.
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<dotnet.Certificate[]>(response.NvtCertificate);
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<services.Certificate[]>(response.NvtCertificate);
       }
       /// <summary>
       /// The selector holds no state, so one shared instance serves every call.
@@ -76,12 +76,12 @@ namespace App.Onvif.ChannelFactories {
     /// GetCertificates as an F# async. Nothing is sent until the async is started.
     /// </summary>
     [System.Serializable]
-    internal sealed class GetCertificatesWorkflow : FSharpFunc<Unit, FSharpAsync<dotnet.Certificate[]>> {
+    internal sealed class GetCertificatesWorkflow : FSharpFunc<Unit, FSharpAsync<services.Certificate[]>> {
       /// <summary>
       /// Must be set before Invoke, because Invoke dereferences its proxy.
       /// </summary>
       public odm.onvif.DeviceAsync @this;
-      public override FSharpAsync<dotnet.Certificate[]> Invoke(Unit unitVar) {
+      public override FSharpAsync<services.Certificate[]> Invoke(Unit unitVar) {
         // A new request is built on every Invoke, so running the returned async again sends a
         // fresh call. The proxy is read from @this at that moment, not when this object was
         // created.
@@ -90,7 +90,7 @@ namespace App.Onvif.ChannelFactories {
         // one tuple, then calls the End function once the callback fires. The last argument is the
         // cancel action option, and null is None here. So no cancel action runs, and cancelling
         // the workflow does not abort a request the proxy has already sent.
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<GetCertificatesResponse, dotnet.Certificate[]>(FSharpAsync.FromBeginEnd<GetCertificatesRequest, GetCertificatesResponse>(getCertificatesRequest, new GetCertificatesBegin(@this.proxy), new GetCertificatesEnd(@this.proxy), null), GetCertificatesResultSelector.Instance);
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<GetCertificatesResponse, services.Certificate[]>(FSharpAsync.FromBeginEnd<GetCertificatesRequest, GetCertificatesResponse>(getCertificatesRequest, new GetCertificatesBegin(@this.proxy), new GetCertificatesEnd(@this.proxy), null), GetCertificatesResultSelector.Instance);
       }
     }
     /// <summary>
@@ -99,38 +99,38 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class GetCertificatesStatusBegin : FSharpFunc<Tuple<GetCertificatesStatusRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetCertificatesStatusBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetCertificatesStatusBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<GetCertificatesStatusRequest,System.AsyncCallback,object> tupledArg) {
-        GetCertificatesStatusRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginGetCertificatesStatus(item, item2, item3);
+        GetCertificatesStatusRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginGetCertificatesStatus(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class GetCertificatesStatusEnd : FSharpFunc<System.IAsyncResult, GetCertificatesStatusResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetCertificatesStatusEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetCertificatesStatusEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override GetCertificatesStatusResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndGetCertificatesStatus(result);
+        return proxy.EndGetCertificatesStatus(result);
       }
     }
     [System.Serializable]
-    internal sealed class GetCertificatesStatusResultSelector : FSharpFunc<GetCertificatesStatusResponse, FSharpAsync<dotnet.CertificateStatus[]>> {
+    internal sealed class GetCertificatesStatusResultSelector : FSharpFunc<GetCertificatesStatusResponse, FSharpAsync<services.CertificateStatus[]>> {
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
       internal GetCertificatesStatusResultSelector() {
       }
-      public override FSharpAsync<dotnet.CertificateStatus[]> Invoke(GetCertificatesStatusResponse response) {
+      public override FSharpAsync<services.CertificateStatus[]> Invoke(GetCertificatesStatusResponse response) {
         // Returns the status array from the response as it stands.
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<dotnet.CertificateStatus[]>(response.CertificateStatus);
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<services.CertificateStatus[]>(response.CertificateStatus);
       }
       internal static readonly GetCertificatesStatusResultSelector Instance = new GetCertificatesStatusResultSelector();
     }
@@ -138,38 +138,38 @@ namespace App.Onvif.ChannelFactories {
     /// Reads the enabled status of each certificate as an F# async.
     /// </summary>
     [System.Serializable]
-    internal sealed class GetCertificatesStatusWorkflow : FSharpFunc<Unit, FSharpAsync<dotnet.CertificateStatus[]>> {
+    internal sealed class GetCertificatesStatusWorkflow : FSharpFunc<Unit, FSharpAsync<services.CertificateStatus[]>> {
       public odm.onvif.DeviceAsync @this;
-      public override FSharpAsync<dotnet.CertificateStatus[]> Invoke(Unit unitVar) {
+      public override FSharpAsync<services.CertificateStatus[]> Invoke(Unit unitVar) {
         GetCertificatesStatusRequest getCertificatesStatusRequest = new GetCertificatesStatusRequest();
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<GetCertificatesStatusResponse, dotnet.CertificateStatus[]>(FSharpAsync.FromBeginEnd<GetCertificatesStatusRequest, GetCertificatesStatusResponse>(getCertificatesStatusRequest, new GetCertificatesStatusBegin(@this.proxy), new GetCertificatesStatusEnd(@this.proxy), null), GetCertificatesStatusResultSelector.Instance);
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<GetCertificatesStatusResponse, services.CertificateStatus[]>(FSharpAsync.FromBeginEnd<GetCertificatesStatusRequest, GetCertificatesStatusResponse>(getCertificatesStatusRequest, new GetCertificatesStatusBegin(@this.proxy), new GetCertificatesStatusEnd(@this.proxy), null), GetCertificatesStatusResultSelector.Instance);
       }
     }
     [System.Serializable]
     internal sealed class SetCertificatesStatusBegin : FSharpFunc<Tuple<SetCertificatesStatusRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal SetCertificatesStatusBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal SetCertificatesStatusBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<SetCertificatesStatusRequest,System.AsyncCallback,object> tupledArg) {
-        SetCertificatesStatusRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginSetCertificatesStatus(item, item2, item3);
+        SetCertificatesStatusRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginSetCertificatesStatus(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class SetCertificatesStatusEnd : FSharpFunc<System.IAsyncResult, SetCertificatesStatusResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal SetCertificatesStatusEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal SetCertificatesStatusEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override SetCertificatesStatusResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndSetCertificatesStatus(result);
+        return proxy.EndSetCertificatesStatus(result);
       }
     }
     [System.Serializable]
@@ -190,7 +190,7 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class SetCertificatesStatusWorkflow : FSharpFunc<Unit, FSharpAsync<Unit>> {
       public odm.onvif.DeviceAsync @this;
-      public dotnet.CertificateStatus[] certificateStatuses;
+      public services.CertificateStatus[] certificateStatuses;
       public override FSharpAsync<Unit> Invoke(Unit unitVar) {
         SetCertificatesStatusRequest setCertificatesStatusRequest = new SetCertificatesStatusRequest();
         // Nothing here checks certificateStatuses, so a null or empty array goes into the request
@@ -202,28 +202,28 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class DeleteCertificatesBegin : FSharpFunc<Tuple<DeleteCertificatesRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal DeleteCertificatesBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal DeleteCertificatesBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<DeleteCertificatesRequest,System.AsyncCallback,object> tupledArg) {
-        DeleteCertificatesRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginDeleteCertificates(item, item2, item3);
+        DeleteCertificatesRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginDeleteCertificates(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class DeleteCertificatesEnd : FSharpFunc<System.IAsyncResult, DeleteCertificatesResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal DeleteCertificatesEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal DeleteCertificatesEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override DeleteCertificatesResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndDeleteCertificates(result);
+        return proxy.EndDeleteCertificates(result);
       }
     }
     [System.Serializable]
@@ -256,28 +256,28 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class LoadCertificatesBegin : FSharpFunc<Tuple<LoadCertificatesRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal LoadCertificatesBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal LoadCertificatesBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<LoadCertificatesRequest,System.AsyncCallback,object> tupledArg) {
-        LoadCertificatesRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginLoadCertificates(item, item2, item3);
+        LoadCertificatesRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginLoadCertificates(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class LoadCertificatesEnd : FSharpFunc<System.IAsyncResult, LoadCertificatesResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal LoadCertificatesEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal LoadCertificatesEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override LoadCertificatesResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndLoadCertificates(result);
+        return proxy.EndLoadCertificates(result);
       }
     }
     [System.Serializable]
@@ -298,7 +298,7 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class LoadCertificatesWorkflow : FSharpFunc<Unit, FSharpAsync<Unit>> {
       public odm.onvif.DeviceAsync @this;
-      public dotnet.Certificate[] certificates;
+      public services.Certificate[] certificates;
       public override FSharpAsync<Unit> Invoke(Unit unitVar) {
         LoadCertificatesRequest loadCertificatesRequest = new LoadCertificatesRequest();
         // The certificates go into the request unchecked. The request field is NVTCertificate,
@@ -310,28 +310,28 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class GetClientCertificateModeBegin : FSharpFunc<Tuple<GetClientCertificateModeRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetClientCertificateModeBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetClientCertificateModeBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<GetClientCertificateModeRequest,System.AsyncCallback,object> tupledArg) {
-        GetClientCertificateModeRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginGetClientCertificateMode(item, item2, item3);
+        GetClientCertificateModeRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginGetClientCertificateMode(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class GetClientCertificateModeEnd : FSharpFunc<System.IAsyncResult, GetClientCertificateModeResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal GetClientCertificateModeEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal GetClientCertificateModeEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override GetClientCertificateModeResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndGetClientCertificateMode(result);
+        return proxy.EndGetClientCertificateMode(result);
       }
     }
     [System.Serializable]
@@ -359,28 +359,28 @@ namespace App.Onvif.ChannelFactories {
     [System.Serializable]
     internal sealed class SetClientCertificateModeBegin : FSharpFunc<Tuple<SetClientCertificateModeRequest, System.AsyncCallback, object>, System.IAsyncResult> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal SetClientCertificateModeBegin(Device objectArg) {
-        this.objectArg = objectArg;
+      internal SetClientCertificateModeBegin(Device proxy) {
+        this.proxy = proxy;
       }
       public override System.IAsyncResult Invoke(Tuple<SetClientCertificateModeRequest,System.AsyncCallback,object> tupledArg) {
-        SetClientCertificateModeRequest item = tupledArg.Item1;
-        System.AsyncCallback item2 = tupledArg.Item2;
-        object item3 = tupledArg.Item3;
-        return objectArg.BeginSetClientCertificateMode(item, item2, item3);
+        SetClientCertificateModeRequest request = tupledArg.Item1;
+        System.AsyncCallback callback = tupledArg.Item2;
+        object state = tupledArg.Item3;
+        return proxy.BeginSetClientCertificateMode(request, callback, state);
       }
     }
     [System.Serializable]
     internal sealed class SetClientCertificateModeEnd : FSharpFunc<System.IAsyncResult, SetClientCertificateModeResponse> {
       [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-      public Device objectArg;
+      public Device proxy;
       [System.Diagnostics.DebuggerNonUserCodeAttribute]
-      internal SetClientCertificateModeEnd(Device objectArg) {
-        this.objectArg = objectArg;
+      internal SetClientCertificateModeEnd(Device proxy) {
+        this.proxy = proxy;
       }
       public override SetClientCertificateModeResponse Invoke(System.IAsyncResult result) {
-        return objectArg.EndSetClientCertificateMode(result);
+        return proxy.EndSetClientCertificateMode(result);
       }
     }
     /// <summary>

@@ -107,17 +107,17 @@ namespace App.Onvif.ChannelFactories
                 {
                     msg.Headers.UnderstoodHeaders.Add(hdr);
                 }
-                catch (System.Exception e0)
+                catch (System.Exception exception)
                 {
-                    object ex;
-                    if (e0 is RuntimeWrappedException)
-                        ex = (object)((RuntimeWrappedException)e0).WrappedException;
+                    object unwrapped;
+                    if (exception is RuntimeWrappedException)
+                        unwrapped = ((RuntimeWrappedException)exception).WrappedException;
                     else
-                        ex = (object)e0;
-                    System.Exception ex1 = (System.Exception)ex;
+                        unwrapped = exception;
+                    System.Exception error = (System.Exception)unwrapped;
                 }
                 // F# represents unit as null at runtime, so null is the only return value.
-                return (Unit)null;
+                return null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace App.Onvif.ChannelFactories
         }
 
         [Serializable]
-        [CompilationMapping((SourceConstructFlags)6)]
+        [CompilationMapping(SourceConstructFlags.Closure)]
         [SpecialName]
         [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
         internal sealed class RequestCoreContinuation
@@ -158,23 +158,23 @@ namespace App.Onvif.ChannelFactories
                 {
                     Completion.SetResult(@this.RequestCore(message, timeout));
                 }
-                catch (System.Exception e0)
+                catch (System.Exception exception)
                 {
-                    object ex;
+                    object unwrapped;
                     // A throw of a non-Exception object arrives wrapped, so the inner object is
                     // taken out before it is passed on.
-                    if (e0 is RuntimeWrappedException)
-                        ex = (object)((RuntimeWrappedException)e0).WrappedException;
+                    if (exception is RuntimeWrappedException)
+                        unwrapped = ((RuntimeWrappedException)exception).WrappedException;
                     else
-                        ex = (object)e0;
-                    System.Exception ex1 = (System.Exception)ex;
-                    Completion.SetException(ex1);
+                        unwrapped = exception;
+                    System.Exception error = (System.Exception)unwrapped;
+                    Completion.SetException(error);
                 }
             }
         }
 
         [Serializable]
-        [CompilationMapping((SourceConstructFlags)6)]
+        [CompilationMapping(SourceConstructFlags.Closure)]
         [SpecialName]
         [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
         internal sealed class EndRequestCallback

@@ -15,11 +15,11 @@ namespace App.Onvif.ChannelFactories
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.AddAudioEncoderConfigurationRequest AddAudioEncoderConfigurationRequest = new onvif10_media.AddAudioEncoderConfigurationRequest();
-                AddAudioEncoderConfigurationRequest.ProfileToken = this.profToken;
+                onvif10_media.AddAudioEncoderConfigurationRequest request = new onvif10_media.AddAudioEncoderConfigurationRequest();
+                request.ProfileToken = this.profToken;
                 // The configuration token tells the device which audio encoder configuration to
                 // attach to the profile named above.
-                AddAudioEncoderConfigurationRequest.ConfigurationToken = this.cofigToken;
+                request.ConfigurationToken = this.configToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.AddAudioEncoderConfigurationBeginFunc beginFunc = new MediaAsyncHelpers.AddAudioEncoderConfigurationBeginFunc(proxy);
@@ -31,18 +31,18 @@ namespace App.Onvif.ChannelFactories
                 // hands the response to the Done step. The null cancel action means cancelling
                 // stops waiting but does not call off a request already sent. A device fault is
                 // thrown from the End call, so Done runs only after a successful reply.
-                return defaultAsyncBuilder.Bind<onvif10_media.AddAudioEncoderConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddAudioEncoderConfigurationRequest, onvif10_media.AddAudioEncoderConfigurationResponse>(AddAudioEncoderConfigurationRequest, beginFunc, new MediaAsyncHelpers.AddAudioEncoderConfigurationEndFunc(proxy), null), MediaAsyncHelpers.AddAudioEncoderConfigurationDoneFunc.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.AddAudioEncoderConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddAudioEncoderConfigurationRequest, onvif10_media.AddAudioEncoderConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.AddAudioEncoderConfigurationEndFunc(proxy), null), MediaAsyncHelpers.AddAudioEncoderConfigurationDoneFunc.Instance);
             }
         }
         [Serializable]
         internal sealed class RemoveAudioEncoderConfigurationBegin : FSharpFunc<Tuple<onvif10_media.RemoveAudioEncoderConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemoveAudioEncoderConfigurationBegin(onvif10_media.Media objectArg)
+            internal RemoveAudioEncoderConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             /// <summary>
             /// FromBeginEnd hands over the request, the completion callback and the state as one
@@ -56,24 +56,24 @@ namespace App.Onvif.ChannelFactories
                 // The callback and state must be passed on untouched. FromBeginEnd resumes the
                 // async only when this callback fires, so dropping it would leave the async
                 // waiting forever.
-                return this.objectArg.BeginRemoveAudioEncoderConfiguration(request, callback, state);
+                return this.proxy.BeginRemoveAudioEncoderConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class RemoveAudioEncoderConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.RemoveAudioEncoderConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemoveAudioEncoderConfigurationEnd(onvif10_media.Media objectArg)
+            internal RemoveAudioEncoderConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.RemoveAudioEncoderConfigurationResponse Invoke(IAsyncResult result)
             {
                 // This is where a transport error or device fault surfaces, as an exception from
                 // the End method. It becomes the failure of the whole async.
-                return this.objectArg.EndRemoveAudioEncoderConfiguration(result);
+                return this.proxy.EndRemoveAudioEncoderConfiguration(result);
             }
         }
         [Serializable]
@@ -110,26 +110,26 @@ namespace App.Onvif.ChannelFactories
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.RemoveAudioEncoderConfigurationRequest RemoveAudioEncoderConfigurationRequest = new onvif10_media.RemoveAudioEncoderConfigurationRequest();
-                RemoveAudioEncoderConfigurationRequest.ProfileToken = this.profToken;
+                onvif10_media.RemoveAudioEncoderConfigurationRequest request = new onvif10_media.RemoveAudioEncoderConfigurationRequest();
+                request.ProfileToken = this.profToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.RemoveAudioEncoderConfigurationBegin beginFunc = new MediaAsyncHelpers.RemoveAudioEncoderConfigurationBegin(proxy);
                 proxy = this.@this.proxy;
                 // Same Begin/End/Done chain as the add call. A null cancel action leaves a sent
                 // request running if the async is cancelled.
-                return defaultAsyncBuilder.Bind<onvif10_media.RemoveAudioEncoderConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemoveAudioEncoderConfigurationRequest, onvif10_media.RemoveAudioEncoderConfigurationResponse>(RemoveAudioEncoderConfigurationRequest, beginFunc, new MediaAsyncHelpers.RemoveAudioEncoderConfigurationEnd(proxy), null), MediaAsyncHelpers.RemoveAudioEncoderConfigurationDone.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.RemoveAudioEncoderConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemoveAudioEncoderConfigurationRequest, onvif10_media.RemoveAudioEncoderConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.RemoveAudioEncoderConfigurationEnd(proxy), null), MediaAsyncHelpers.RemoveAudioEncoderConfigurationDone.Instance);
             }
         }
         [Serializable]
         internal sealed class AddAudioSourceConfigurationBegin : FSharpFunc<Tuple<onvif10_media.AddAudioSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddAudioSourceConfigurationBegin(onvif10_media.Media objectArg)
+            internal AddAudioSourceConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override IAsyncResult Invoke(Tuple<onvif10_media.AddAudioSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
@@ -137,23 +137,23 @@ namespace App.Onvif.ChannelFactories
                 AsyncCallback callback = tupledArg.Item2;
                 object state = tupledArg.Item3;
                 // Passes the callback through unchanged so the waiting async can resume.
-                return this.objectArg.BeginAddAudioSourceConfiguration(request, callback, state);
+                return this.proxy.BeginAddAudioSourceConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class AddAudioSourceConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.AddAudioSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddAudioSourceConfigurationEnd(onvif10_media.Media objectArg)
+            internal AddAudioSourceConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.AddAudioSourceConfigurationResponse Invoke(IAsyncResult result)
             {
                 // The device's answer or fault arrives here.
-                return this.objectArg.EndAddAudioSourceConfiguration(result);
+                return this.proxy.EndAddAudioSourceConfiguration(result);
             }
         }
         [Serializable]
@@ -175,16 +175,16 @@ namespace App.Onvif.ChannelFactories
         {
             public odm.onvif.MediaAsync @this;
             public string profToken;
-            public string cofigToken;
+            public string configToken;
             /// <summary>
             /// Builds the add request from both tokens. Neither is checked here before sending.
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.AddAudioSourceConfigurationRequest AddAudioSourceConfigurationRequest = new onvif10_media.AddAudioSourceConfigurationRequest();
-                AddAudioSourceConfigurationRequest.ProfileToken = this.profToken;
+                onvif10_media.AddAudioSourceConfigurationRequest request = new onvif10_media.AddAudioSourceConfigurationRequest();
+                request.ProfileToken = this.profToken;
                 // Names the audio source configuration to attach to the profile.
-                AddAudioSourceConfigurationRequest.ConfigurationToken = this.cofigToken;
+                request.ConfigurationToken = this.configToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.AddAudioSourceConfigurationBegin beginFunc = new MediaAsyncHelpers.AddAudioSourceConfigurationBegin(proxy);
@@ -192,40 +192,40 @@ namespace App.Onvif.ChannelFactories
                 proxy = this.@this.proxy;
                 // Completes with unit on success. A fault from EndAddAudioSourceConfiguration
                 // fails the async instead.
-                return defaultAsyncBuilder.Bind<onvif10_media.AddAudioSourceConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddAudioSourceConfigurationRequest, onvif10_media.AddAudioSourceConfigurationResponse>(AddAudioSourceConfigurationRequest, beginFunc, new MediaAsyncHelpers.AddAudioSourceConfigurationEnd(proxy), null), MediaAsyncHelpers.AddAudioSourceConfigurationDone.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.AddAudioSourceConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddAudioSourceConfigurationRequest, onvif10_media.AddAudioSourceConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.AddAudioSourceConfigurationEnd(proxy), null), MediaAsyncHelpers.AddAudioSourceConfigurationDone.Instance);
             }
         }
         [Serializable]
         internal sealed class RemoveAudioSourceConfigurationBegin : FSharpFunc<Tuple<onvif10_media.RemoveAudioSourceConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemoveAudioSourceConfigurationBegin(onvif10_media.Media objectArg)
+            internal RemoveAudioSourceConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override IAsyncResult Invoke(Tuple<onvif10_media.RemoveAudioSourceConfigurationRequest, AsyncCallback, object> tupledArg)
             {
                 onvif10_media.RemoveAudioSourceConfigurationRequest request = tupledArg.Item1;
                 AsyncCallback callback = tupledArg.Item2;
                 object state = tupledArg.Item3;
-                return this.objectArg.BeginRemoveAudioSourceConfiguration(request, callback, state);
+                return this.proxy.BeginRemoveAudioSourceConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class RemoveAudioSourceConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.RemoveAudioSourceConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemoveAudioSourceConfigurationEnd(onvif10_media.Media objectArg)
+            internal RemoveAudioSourceConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.RemoveAudioSourceConfigurationResponse Invoke(IAsyncResult result)
             {
-                return this.objectArg.EndRemoveAudioSourceConfiguration(result);
+                return this.proxy.EndRemoveAudioSourceConfiguration(result);
             }
         }
         [Serializable]
@@ -251,25 +251,25 @@ namespace App.Onvif.ChannelFactories
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.RemoveAudioSourceConfigurationRequest RemoveAudioSourceConfigurationRequest = new onvif10_media.RemoveAudioSourceConfigurationRequest();
-                RemoveAudioSourceConfigurationRequest.ProfileToken = this.profToken;
+                onvif10_media.RemoveAudioSourceConfigurationRequest request = new onvif10_media.RemoveAudioSourceConfigurationRequest();
+                request.ProfileToken = this.profToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.RemoveAudioSourceConfigurationBegin beginFunc = new MediaAsyncHelpers.RemoveAudioSourceConfigurationBegin(proxy);
                 proxy = this.@this.proxy;
                 // The async yields unit only once the device has answered without a fault.
-                return defaultAsyncBuilder.Bind<onvif10_media.RemoveAudioSourceConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemoveAudioSourceConfigurationRequest, onvif10_media.RemoveAudioSourceConfigurationResponse>(RemoveAudioSourceConfigurationRequest, beginFunc, new MediaAsyncHelpers.RemoveAudioSourceConfigurationEnd(proxy), null), MediaAsyncHelpers.RemoveAudioSourceConfigurationDone.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.RemoveAudioSourceConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemoveAudioSourceConfigurationRequest, onvif10_media.RemoveAudioSourceConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.RemoveAudioSourceConfigurationEnd(proxy), null), MediaAsyncHelpers.RemoveAudioSourceConfigurationDone.Instance);
             }
         }
         [Serializable]
         internal sealed class AddPtzConfigurationBegin : FSharpFunc<Tuple<onvif10_media.AddPTZConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddPtzConfigurationBegin(onvif10_media.Media objectArg)
+            internal AddPtzConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override IAsyncResult Invoke(Tuple<onvif10_media.AddPTZConfigurationRequest, AsyncCallback, object> tupledArg)
             {
@@ -278,23 +278,23 @@ namespace App.Onvif.ChannelFactories
                 object state = tupledArg.Item3;
                 // The PTZ Begin call must receive the same callback FromBeginEnd supplied, or the
                 // chain never continues.
-                return this.objectArg.BeginAddPTZConfiguration(request, callback, state);
+                return this.proxy.BeginAddPTZConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class AddPtzConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.AddPTZConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddPtzConfigurationEnd(onvif10_media.Media objectArg)
+            internal AddPtzConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.AddPTZConfigurationResponse Invoke(IAsyncResult result)
             {
                 // A PTZ fault from the device is thrown here and fails the async.
-                return this.objectArg.EndAddPTZConfiguration(result);
+                return this.proxy.EndAddPTZConfiguration(result);
             }
         }
         [Serializable]
@@ -315,54 +315,54 @@ namespace App.Onvif.ChannelFactories
         {
             public odm.onvif.MediaAsync @this;
             public string profToken;
-            public string cofigToken;
+            public string configToken;
             /// <summary>
             /// Builds the PTZ add request from the captured profile and configuration tokens.
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.AddPTZConfigurationRequest AddPTZConfigurationRequest = new onvif10_media.AddPTZConfigurationRequest();
-                AddPTZConfigurationRequest.ProfileToken = this.profToken;
-                AddPTZConfigurationRequest.ConfigurationToken = this.cofigToken;
+                onvif10_media.AddPTZConfigurationRequest request = new onvif10_media.AddPTZConfigurationRequest();
+                request.ProfileToken = this.profToken;
+                request.ConfigurationToken = this.configToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.AddPtzConfigurationBegin beginFunc = new MediaAsyncHelpers.AddPtzConfigurationBegin(proxy);
                 proxy = this.@this.proxy;
                 // Cancelling after the request is sent does not withdraw it from the device.
-                return defaultAsyncBuilder.Bind<onvif10_media.AddPTZConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddPTZConfigurationRequest, onvif10_media.AddPTZConfigurationResponse>(AddPTZConfigurationRequest, beginFunc, new MediaAsyncHelpers.AddPtzConfigurationEnd(proxy), null), MediaAsyncHelpers.AddPtzConfigurationDone.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.AddPTZConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.AddPTZConfigurationRequest, onvif10_media.AddPTZConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.AddPtzConfigurationEnd(proxy), null), MediaAsyncHelpers.AddPtzConfigurationDone.Instance);
             }
         }
         [Serializable]
         internal sealed class RemovePtzConfigurationBegin : FSharpFunc<Tuple<onvif10_media.RemovePTZConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemovePtzConfigurationBegin(onvif10_media.Media objectArg)
+            internal RemovePtzConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override IAsyncResult Invoke(Tuple<onvif10_media.RemovePTZConfigurationRequest, AsyncCallback, object> tupledArg)
             {
                 onvif10_media.RemovePTZConfigurationRequest request = tupledArg.Item1;
                 AsyncCallback callback = tupledArg.Item2;
                 object state = tupledArg.Item3;
-                return this.objectArg.BeginRemovePTZConfiguration(request, callback, state);
+                return this.proxy.BeginRemovePTZConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class RemovePtzConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.RemovePTZConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal RemovePtzConfigurationEnd(onvif10_media.Media objectArg)
+            internal RemovePtzConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.RemovePTZConfigurationResponse Invoke(IAsyncResult result)
             {
-                return this.objectArg.EndRemovePTZConfiguration(result);
+                return this.proxy.EndRemovePTZConfiguration(result);
             }
         }
         [Serializable]
@@ -389,14 +389,14 @@ namespace App.Onvif.ChannelFactories
             /// </summary>
             public override FSharpAsync<Unit> Invoke(Unit unitVar)
             {
-                onvif10_media.RemovePTZConfigurationRequest RemovePTZConfigurationRequest = new onvif10_media.RemovePTZConfigurationRequest();
-                RemovePTZConfigurationRequest.ProfileToken = this.profToken;
+                onvif10_media.RemovePTZConfigurationRequest request = new onvif10_media.RemovePTZConfigurationRequest();
+                request.ProfileToken = this.profToken;
                 FSharpAsyncBuilder defaultAsyncBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 onvif10_media.Media proxy = this.@this.proxy;
                 MediaAsyncHelpers.RemovePtzConfigurationBegin beginFunc = new MediaAsyncHelpers.RemovePtzConfigurationBegin(proxy);
                 proxy = this.@this.proxy;
                 // Resolves to unit after a fault-free reply from the device.
-                return defaultAsyncBuilder.Bind<onvif10_media.RemovePTZConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemovePTZConfigurationRequest, onvif10_media.RemovePTZConfigurationResponse>(RemovePTZConfigurationRequest, beginFunc, new MediaAsyncHelpers.RemovePtzConfigurationEnd(proxy), null), MediaAsyncHelpers.RemovePtzConfigurationDone.Instance);
+                return defaultAsyncBuilder.Bind<onvif10_media.RemovePTZConfigurationResponse, Unit>(FSharpAsync.FromBeginEnd<onvif10_media.RemovePTZConfigurationRequest, onvif10_media.RemovePTZConfigurationResponse>(request, beginFunc, new MediaAsyncHelpers.RemovePtzConfigurationEnd(proxy), null), MediaAsyncHelpers.RemovePtzConfigurationDone.Instance);
             }
         }
         [Serializable]
@@ -437,11 +437,11 @@ namespace App.Onvif.ChannelFactories
         internal sealed class AddVideoAnalyticsConfigurationBegin : FSharpFunc<Tuple<onvif10_media.AddVideoAnalyticsConfigurationRequest, AsyncCallback, object>, IAsyncResult>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddVideoAnalyticsConfigurationBegin(onvif10_media.Media objectArg)
+            internal AddVideoAnalyticsConfigurationBegin(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override IAsyncResult Invoke(Tuple<onvif10_media.AddVideoAnalyticsConfigurationRequest, AsyncCallback, object> tupledArg)
             {
@@ -450,23 +450,23 @@ namespace App.Onvif.ChannelFactories
                 object state = tupledArg.Item3;
                 // Forwards the callback unchanged so the surrounding async resumes when the device
                 // answers.
-                return this.objectArg.BeginAddVideoAnalyticsConfiguration(request, callback, state);
+                return this.proxy.BeginAddVideoAnalyticsConfiguration(request, callback, state);
             }
         }
         [Serializable]
         internal sealed class AddVideoAnalyticsConfigurationEnd : FSharpFunc<IAsyncResult, onvif10_media.AddVideoAnalyticsConfigurationResponse>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public onvif10_media.Media objectArg;
+            public onvif10_media.Media proxy;
             [DebuggerNonUserCode]
-            internal AddVideoAnalyticsConfigurationEnd(onvif10_media.Media objectArg)
+            internal AddVideoAnalyticsConfigurationEnd(onvif10_media.Media proxy)
             {
-                this.objectArg = objectArg;
+                this.proxy = proxy;
             }
             public override onvif10_media.AddVideoAnalyticsConfigurationResponse Invoke(IAsyncResult result)
             {
                 // A device fault for the analytics call is thrown from this End method.
-                return this.objectArg.EndAddVideoAnalyticsConfiguration(result);
+                return this.proxy.EndAddVideoAnalyticsConfiguration(result);
             }
         }
         [Serializable]

@@ -261,8 +261,7 @@ namespace App.Onvif.ChannelFactories
         System.Xml.Linq.XElement[] configElements = SeqModule.ToArray<System.Xml.Linq.XElement>(root.Elements(nsMedia + "Configurations"));
         IEnumerable<onvif.services.VideoEncoderConfiguration> configurations = new VideoEncoderConfigurationSeq(nsSchema, configElements, null, 0, null);
         // ToArray runs the whole sequence here, inside Invoke, before the message is disposed.
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.Return<onvif.services.VideoEncoderConfiguration[]>(SeqModule.ToArray<onvif.services.VideoEncoderConfiguration>(configurations));
-        return result;
+        return builder.Return<onvif.services.VideoEncoderConfiguration[]>(SeqModule.ToArray<onvif.services.VideoEncoderConfiguration>(configurations));
       }
       internal static readonly ParseVideoEncoderConfigurations ParseInstance;
       [DebuggerNonUserCode]
@@ -284,8 +283,7 @@ namespace App.Onvif.ChannelFactories
         FSharpFunc<System.ServiceModel.Channels.Message, FSharpAsync<onvif.services.VideoEncoderConfiguration[]>> parse = ParseVideoEncoderConfigurations.ParseInstance;
         // Using disposes the response once parsing finishes. The parse reads the body eagerly into
         // an array, because a WCF message body can be read only once and not after disposal.
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.Using<System.ServiceModel.Channels.Message, onvif.services.VideoEncoderConfiguration[]>(response, parse);
-        return result;
+        return builder.Using<System.ServiceModel.Channels.Message, onvif.services.VideoEncoderConfiguration[]>(response, parse);
       }
       internal static readonly ReadVideoEncoderConfigurations ReadInstance;
       [DebuggerNonUserCode]
@@ -310,17 +308,13 @@ namespace App.Onvif.ChannelFactories
         // A null client yields an empty array without sending any request.
         if (object.ReferenceEquals(med2, null))
         {
-          FSharpAsyncBuilder emptyBuilder = ExtraTopLevelOperators.DefaultAsyncBuilder;
-          onvif.services.VideoEncoderConfiguration[] empty = new onvif.services.VideoEncoderConfiguration[0];
-          FSharpAsync<onvif.services.VideoEncoderConfiguration[]> emptyResult = emptyBuilder.Return<onvif.services.VideoEncoderConfiguration[]>(empty);
-          return emptyResult;
+          return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif.services.VideoEncoderConfiguration[]>(new onvif.services.VideoEncoderConfiguration[0]);
         }
         onvif.services.Media2GetVideoEncoderConfigurationsRequest request = new onvif.services.Media2GetVideoEncoderConfigurationsRequest();
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         // The async is cold: the request is sent only when the result is run. No cancel action is
         // supplied.
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.Bind<System.ServiceModel.Channels.Message, onvif.services.VideoEncoderConfiguration[]>(FSharpAsync.FromBeginEnd<onvif.services.Media2GetVideoEncoderConfigurationsRequest, System.ServiceModel.Channels.Message>(request, new BeginGetVideoEncoderConfigs(med2), new EndGetVideoEncoderConfigs(med2), null), ReadVideoEncoderConfigurations.ReadInstance);
-        return result;
+        return builder.Bind<System.ServiceModel.Channels.Message, onvif.services.VideoEncoderConfiguration[]>(FSharpAsync.FromBeginEnd<onvif.services.Media2GetVideoEncoderConfigurationsRequest, System.ServiceModel.Channels.Message>(request, new BeginGetVideoEncoderConfigs(med2), new EndGetVideoEncoderConfigs(med2), null), ReadVideoEncoderConfigurations.ReadInstance);
       }
       internal static readonly GetVideoEncoderConfigsFromClient GetConfigsInstance;
       [DebuggerNonUserCode]
@@ -348,8 +342,7 @@ namespace App.Onvif.ChannelFactories
         // device until the result is run.
         FSharpAsync<onvif.services.IMedia2> client = this.GetMedia2Client.Invoke(null);
         FSharpFunc<onvif.services.IMedia2, FSharpAsync<onvif.services.VideoEncoderConfiguration[]>> getConfigs = GetVideoEncoderConfigsFromClient.GetConfigsInstance;
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.Bind<onvif.services.IMedia2, onvif.services.VideoEncoderConfiguration[]>(client, getConfigs);
-        return result;
+        return builder.Bind<onvif.services.IMedia2, onvif.services.VideoEncoderConfiguration[]>(client, getConfigs);
       }
     }
     [Serializable]
@@ -361,10 +354,7 @@ namespace App.Onvif.ChannelFactories
       }
       public override FSharpAsync<onvif.services.VideoEncoderConfiguration[]> Invoke(Exception error)
       {
-        FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
-        onvif.services.VideoEncoderConfiguration[] empty = new onvif.services.VideoEncoderConfiguration[0];
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.Return<onvif.services.VideoEncoderConfiguration[]>(empty);
-        return result;
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<onvif.services.VideoEncoderConfiguration[]>(new onvif.services.VideoEncoderConfiguration[0]);
       }
       internal static readonly EmptyConfigsOnException EmptyOnExceptionInstance;
       [DebuggerNonUserCode]
@@ -397,8 +387,7 @@ namespace App.Onvif.ChannelFactories
         // Any exception from getting the client, the request or the parsing is discarded and
         // turned into an empty array, so callers cannot tell a failure from a device with no
         // configurations.
-        FSharpAsync<onvif.services.VideoEncoderConfiguration[]> result = builder.TryWith<onvif.services.VideoEncoderConfiguration[]>(delayed, handler);
-        return result;
+        return builder.TryWith<onvif.services.VideoEncoderConfiguration[]>(delayed, handler);
       }
     }
     [Serializable]
@@ -438,8 +427,7 @@ namespace App.Onvif.ChannelFactories
         // caller, with no fallback.
         FSharpAsync<odm.onvif.IDeviceAsync> client = this.GetDeviceClient.Invoke(null);
         FSharpFunc<odm.onvif.IDeviceAsync, FSharpAsync<onvif.services.Scope[]>> getScopes = GetDeviceScopes.GetScopesInstance;
-        FSharpAsync<onvif.services.Scope[]> result = builder.Bind<odm.onvif.IDeviceAsync, onvif.services.Scope[]>(client, getScopes);
-        return result;
+        return builder.Bind<odm.onvif.IDeviceAsync, onvif.services.Scope[]>(client, getScopes);
       }
     }
     [Serializable]
@@ -455,8 +443,7 @@ namespace App.Onvif.ChannelFactories
       {
         // The array reference captured at construction is passed as it is, so any change to it
         // before the request runs is what gets sent.
-        string[] newScopes = this.scopes;
-        return dev.SetScopes(newScopes);
+        return dev.SetScopes(this.scopes);
       }
     }
     /// <summary>
@@ -477,11 +464,7 @@ namespace App.Onvif.ChannelFactories
       {
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         FSharpAsync<odm.onvif.IDeviceAsync> client = this.GetDeviceClient.Invoke(null);
-        string[] newScopes = this.scopes;
-        SetDeviceScopes setScopes = new SetDeviceScopes(newScopes);
-        FSharpFunc<odm.onvif.IDeviceAsync, FSharpAsync<Unit>> continuation = setScopes;
-        FSharpAsync<Unit> result = builder.Bind<odm.onvif.IDeviceAsync, Unit>(client, continuation);
-        return result;
+        return builder.Bind<odm.onvif.IDeviceAsync, Unit>(client, new SetDeviceScopes(this.scopes));
       }
     }
     [Serializable]
@@ -516,8 +499,7 @@ namespace App.Onvif.ChannelFactories
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         FSharpAsync<odm.onvif.IDeviceAsync> client = this.GetDeviceClient.Invoke(null);
         FSharpFunc<odm.onvif.IDeviceAsync, FSharpAsync<onvif.services.NetworkInterface[]>> getInterfaces = GetDeviceNetworkInterfaces.GetNetworkInterfacesInstance;
-        FSharpAsync<onvif.services.NetworkInterface[]> result = builder.Bind<odm.onvif.IDeviceAsync, onvif.services.NetworkInterface[]>(client, getInterfaces);
-        return result;
+        return builder.Bind<odm.onvif.IDeviceAsync, onvif.services.NetworkInterface[]>(client, getInterfaces);
       }
     }
     [Serializable]
@@ -536,9 +518,7 @@ namespace App.Onvif.ChannelFactories
       /// </summary>
       public override FSharpAsync<bool> Invoke(odm.onvif.IDeviceAsync dev)
       {
-        string interfaceToken = this.token;
-        onvif.services.NetworkInterfaceSetConfiguration configuration = this.networkInterface;
-        return dev.SetNetworkInterfaces(interfaceToken, configuration);
+        return dev.SetNetworkInterfaces(this.token, this.networkInterface);
       }
     }
     /// <summary>
@@ -562,12 +542,7 @@ namespace App.Onvif.ChannelFactories
       {
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         FSharpAsync<odm.onvif.IDeviceAsync> client = this.GetDeviceClient.Invoke(null);
-        string interfaceToken = this.token;
-        onvif.services.NetworkInterfaceSetConfiguration configuration = this.networkInterface;
-        SetDeviceNetworkInterface setInterface = new SetDeviceNetworkInterface(interfaceToken, configuration);
-        FSharpFunc<odm.onvif.IDeviceAsync, FSharpAsync<bool>> continuation = setInterface;
-        FSharpAsync<bool> result = builder.Bind<odm.onvif.IDeviceAsync, bool>(client, continuation);
-        return result;
+        return builder.Bind<odm.onvif.IDeviceAsync, bool>(client, new SetDeviceNetworkInterface(this.token, this.networkInterface));
       }
     }
     /// <summary>
@@ -605,8 +580,7 @@ namespace App.Onvif.ChannelFactories
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         FSharpAsync<odm.onvif.IDeviceAsync> client = this.GetDeviceClient.Invoke(null);
         FSharpFunc<odm.onvif.IDeviceAsync, FSharpAsync<onvif.services.NetworkGateway>> getGateway = GetDeviceDefaultGateway.GetDefaultGatewayInstance;
-        FSharpAsync<onvif.services.NetworkGateway> result = builder.Bind<odm.onvif.IDeviceAsync, onvif.services.NetworkGateway>(client, getGateway);
-        return result;
+        return builder.Bind<odm.onvif.IDeviceAsync, onvif.services.NetworkGateway>(client, getGateway);
       }
     }
     /// <summary>
@@ -643,11 +617,9 @@ namespace App.Onvif.ChannelFactories
       }
       public override FSharpAsync<Unit> Invoke(odm.onvif.IDeviceAsync dev)
       {
-        string[] ipv4 = this.ipv4Addresses;
-        string[] ipv6 = this.ipv6Addresses;
         // Both address lists are passed as given. Either may be null or empty, depending on what
         // the device accepts.
-        FSharpAsync<Unit> setGateway = dev.SetNetworkDefaultGateway(ipv4, ipv6);
+        FSharpAsync<Unit> setGateway = dev.SetNetworkDefaultGateway(this.ipv4Addresses, this.ipv6Addresses);
         FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
         FSharpAsync<Unit> done = builder.Delay<Unit>(ReturnUnit.ReturnUnitInstance);
         // Combine runs the set first and then yields unit. A failure in the set stops the sequence

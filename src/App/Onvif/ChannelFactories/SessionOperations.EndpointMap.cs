@@ -22,7 +22,7 @@ public FSharpFunc<Unit, FSharpAsync< IDeviceAsync>> GetDeviceClient;
 public override FSharpAsync<Capabilities> Invoke(Unit unitVar){
  // Resolves the device client first and only then issues GetCapabilities on it; nothing is sent
  // until the resulting async is run.
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke ((Unit)null),  DeviceCapabilitiesFunc.Instance );}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke (null),  DeviceCapabilitiesFunc.Instance );}
 }
 [System.Serializable]internal sealed class CapabilitiesResult : FSharpFunc<Unit, FSharpAsync<Capabilities>>
 {
@@ -31,7 +31,7 @@ public  FSharpAsync<Capabilities> comp;
 /// <summary>
 /// Ignores its unit argument and hands back the stored computation unchanged.
 /// </summary>
-public override FSharpAsync<Capabilities> Invoke(Unit unitVar0){
+public override FSharpAsync<Capabilities> Invoke(Unit unitVar){
  return comp;}
 }
 [System.Serializable]internal sealed class ServiceCapabilitiesFunc : FSharpFunc<IDeviceAsync, FSharpAsync<DeviceServiceCapabilities1>>
@@ -46,13 +46,13 @@ public FSharpFunc<Unit, FSharpAsync< IDeviceAsync>> GetDeviceClient;
 [System.Diagnostics.DebuggerNonUserCode] internal ServiceCapabilitiesWorkflow(FSharpFunc<Unit, FSharpAsync< IDeviceAsync>> GetDeviceClient){this. GetDeviceClient= GetDeviceClient;}
 public override FSharpAsync<DeviceServiceCapabilities1> Invoke(Unit unitVar){
  // Same shape as the capabilities workflow: client first, then GetServiceCapabilities.
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke ((Unit)null),  ServiceCapabilitiesFunc.Instance );}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke (null),  ServiceCapabilitiesFunc.Instance );}
 }
 [System.Serializable]internal sealed class ServiceCapabilitiesResult : FSharpFunc<Unit, FSharpAsync<DeviceServiceCapabilities1>>
 {
 public  FSharpAsync<DeviceServiceCapabilities1> comp; 
 [System.Diagnostics.DebuggerNonUserCode] internal ServiceCapabilitiesResult( FSharpAsync<DeviceServiceCapabilities1> comp){this. comp= comp;}
-public override FSharpAsync<DeviceServiceCapabilities1> Invoke(Unit unitVar0){
+public override FSharpAsync<DeviceServiceCapabilities1> Invoke(Unit unitVar){
  return comp;}
 }
 [System.Serializable]internal sealed class ServicesFunc : FSharpFunc<IDeviceAsync, FSharpAsync<Service[]>>
@@ -68,13 +68,13 @@ internal static readonly ServicesFunc Instance=new ServicesFunc();}
 public FSharpFunc<Unit, FSharpAsync< IDeviceAsync>> GetDeviceClient;
 [System.Diagnostics.DebuggerNonUserCode] internal ServicesWorkflow(FSharpFunc<Unit, FSharpAsync< IDeviceAsync>> GetDeviceClient){this. GetDeviceClient= GetDeviceClient;}
 public override FSharpAsync<Service[]> Invoke(Unit unitVar){
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke ((Unit)null),  ServicesFunc.Instance );}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetDeviceClient.Invoke (null),  ServicesFunc.Instance );}
 }
 [System.Serializable]internal sealed class ServicesResult : FSharpFunc<Unit, FSharpAsync<Service[]>>
 {
 public  FSharpAsync<Service[]> comp; 
 [System.Diagnostics.DebuggerNonUserCode] internal ServicesResult( FSharpAsync<Service[]> comp){this. comp= comp;}
-public override FSharpAsync<Service[]> Invoke(Unit unitVar0){
+public override FSharpAsync<Service[]> Invoke(Unit unitVar){
  return comp;}
 }
 [System.Serializable]internal sealed class WrapServicesOption : FSharpFunc<Service[], FSharpAsync<FSharpOption<Service[]>>>
@@ -83,19 +83,19 @@ public override FSharpAsync<Service[]> Invoke(Unit unitVar0){
 public override FSharpAsync<FSharpOption<Service[]>> Invoke(Service[] svcs){
  // A null array from the device becomes None, so a null reply and a failed request look the same
  // to the map builder.
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Return ((Service[])null != svcs ? FSharpOption<Service[]>.Some (svcs) : (FSharpOption<Service[]>)null);}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Return (svcs != null ? FSharpOption<Service[]>.Some (svcs) : null);}
 internal static readonly WrapServicesOption Instance=new WrapServicesOption();}
 [System.Serializable]internal sealed class ServicesOptionWorkflow : FSharpFunc<Unit, FSharpAsync<FSharpOption<Service[]>>>
 {
 public FSharpFunc<Unit, FSharpAsync< Service[]>> GetServices;
 [System.Diagnostics.DebuggerNonUserCode] internal ServicesOptionWorkflow(FSharpFunc<Unit, FSharpAsync< Service[]>> GetServices){this. GetServices= GetServices;}
 public override FSharpAsync<FSharpOption<Service[]>> Invoke(Unit unitVar){
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetServices.Invoke ((Unit)null),  WrapServicesOption.Instance );}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetServices.Invoke (null),  WrapServicesOption.Instance );}
 }
 [System.Serializable]internal sealed class NoneOnException : FSharpFunc<Exception, FSharpAsync<FSharpOption<Service[]>>>
 {
 [System.Diagnostics.DebuggerNonUserCode] internal NoneOnException(){}
-public override FSharpAsync<FSharpOption<Service[]>> Invoke(Exception _arg46){
+public override FSharpAsync<FSharpOption<Service[]>> Invoke(Exception error){
  // Any exception from the service-list request is swallowed and reported as None; the map is then
  // built from capabilities and default paths alone.
  return ExtraTopLevelOperators.DefaultAsyncBuilder.Return ((FSharpOption<Service[]>)null);}
@@ -114,19 +114,19 @@ public override FSharpAsync<FSharpOption<Service[]>> Invoke(Unit unitVar){
 [System.Diagnostics.DebuggerNonUserCode] internal WrapCapabilitiesOption(){}
 public override FSharpAsync<FSharpOption<Capabilities>> Invoke(Capabilities caps){
  // A null capabilities reply becomes None, matching the failure case below.
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Return ((Capabilities)null != caps ? FSharpOption<Capabilities>.Some (caps) : (FSharpOption<Capabilities>)null);}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Return (caps != null ? FSharpOption<Capabilities>.Some (caps) : null);}
 internal static readonly WrapCapabilitiesOption Instance=new WrapCapabilitiesOption();}
 [System.Serializable]internal sealed class CapabilitiesOptionWorkflow : FSharpFunc<Unit, FSharpAsync<FSharpOption<Capabilities>>>
 {
 public FSharpFunc<Unit, FSharpAsync< Capabilities>> GetCapabilities;
 [System.Diagnostics.DebuggerNonUserCode] internal CapabilitiesOptionWorkflow(FSharpFunc<Unit, FSharpAsync< Capabilities>> GetCapabilities){this. GetCapabilities= GetCapabilities;}
 public override FSharpAsync<FSharpOption<Capabilities>> Invoke(Unit unitVar){
- return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetCapabilities.Invoke ((Unit)null),  WrapCapabilitiesOption.Instance );}
+ return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind (GetCapabilities.Invoke (null),  WrapCapabilitiesOption.Instance );}
 }
 [System.Serializable]internal sealed class NoneOnCapabilitiesException : FSharpFunc<Exception, FSharpAsync<FSharpOption<Capabilities>>>
 {
 [System.Diagnostics.DebuggerNonUserCode] internal NoneOnCapabilitiesException(){}
-public override FSharpAsync<FSharpOption<Capabilities>> Invoke(Exception _arg49){
+public override FSharpAsync<FSharpOption<Capabilities>> Invoke(Exception error){
  return ExtraTopLevelOperators.DefaultAsyncBuilder.Return ((FSharpOption<Capabilities>)null);}
 internal static readonly NoneOnCapabilitiesException Instance=new NoneOnCapabilitiesException();}
 [System.Serializable]internal sealed class CapabilitiesOptionTryWorkflow : FSharpFunc<Unit, FSharpAsync<FSharpOption<Capabilities>>>
@@ -143,7 +143,7 @@ public override FSharpAsync<FSharpOption<Capabilities>> Invoke(Unit unitVar){
 [System.Diagnostics.DebuggerNonUserCode] internal XAddrOption(){}
 public override FSharpOption<string> Invoke(Service s){
  // An empty XAddr counts as absent, the same as null.
- return  !string.IsNullOrEmpty (s.XAddr) ?   FSharpOption<string>.Some (s.XAddr) : (FSharpOption<string>)null;}
+ return  !string.IsNullOrEmpty (s.XAddr) ?   FSharpOption<string>.Some (s.XAddr) : null;}
 internal static readonly XAddrOption Instance=new XAddrOption();}
 [System.Serializable]internal sealed class NamespaceServiceMatcher : FSharpFunc<Service, bool>
 {
@@ -173,9 +173,9 @@ public FSharpFunc<Capabilities, string> f;
 /// </summary>
 public override FSharpOption<string> Invoke(Capabilities caps){
  FSharpOption<string> result;
- try { string addr=f.Invoke (caps); result = ( !string.IsNullOrEmpty (addr) ?   (FSharpOption<string>.Some(addr)) : (FSharpOption<string>)null); }
+ try { string addr=f.Invoke (caps); result = ( !string.IsNullOrEmpty (addr) ?   FSharpOption<string>.Some(addr) : null); }
 catch (Exception) { 
- result = (FSharpOption<string>)null; }
+ result = null; }
 return result;}
 }
 [System.Serializable]internal sealed class MediaXAddrSelector : FSharpFunc<Capabilities, string>

@@ -15,12 +15,12 @@ namespace App.Onvif.ChannelFactories
         /// be passed where an F# function value is expected.
         /// </summary>
         [Serializable]
-        internal sealed class ChannelFactoryByTls : Microsoft.FSharp.Core.FSharpFunc<bool, Microsoft.FSharp.Control.FSharpAsync<System.ServiceModel.ChannelFactory<onvif.services.IMedia2>>>
+        internal sealed class Media2ChannelForward : Microsoft.FSharp.Core.FSharpFunc<bool, Microsoft.FSharp.Control.FSharpAsync<System.ServiceModel.ChannelFactory<onvif.services.IMedia2>>>
         {
             public Microsoft.FSharp.Core.FSharpFunc<bool, Microsoft.FSharp.Control.FSharpAsync<System.ServiceModel.ChannelFactory<onvif.services.IMedia2>>> comp;
 
             [System.Diagnostics.DebuggerNonUserCode]
-            internal ChannelFactoryByTls(Microsoft.FSharp.Core.FSharpFunc<bool, Microsoft.FSharp.Control.FSharpAsync<System.ServiceModel.ChannelFactory<onvif.services.IMedia2>>> comp)
+            internal Media2ChannelForward(Microsoft.FSharp.Core.FSharpFunc<bool, Microsoft.FSharp.Control.FSharpAsync<System.ServiceModel.ChannelFactory<onvif.services.IMedia2>>> comp)
             {
                 this.comp = comp;
             }
@@ -97,7 +97,7 @@ namespace App.Onvif.ChannelFactories
                         // streamed; requests are still buffered.
                         System.ServiceModel.Channels.HttpTransportBindingElement httpTransportBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement
                         {
-                            MaxReceivedMessageSize = 2147483647L,
+                            MaxReceivedMessageSize = int.MaxValue,
                             KeepAliveEnabled = false,
                             MaxBufferSize = int.MaxValue,
                             ProxyAddress = null,
@@ -128,7 +128,7 @@ namespace App.Onvif.ChannelFactories
                         {
                             System.ServiceModel.Channels.MtomMessageEncodingBindingElement mtomMessageEncodingBindingElement = new System.ServiceModel.Channels.MtomMessageEncodingBindingElement(messageVersion, System.Text.Encoding.UTF8)
                             {
-                                ReaderQuotas = { MaxStringContentLength = 2147483647 },
+                                ReaderQuotas = { MaxStringContentLength = int.MaxValue },
                                 MaxBufferSize = int.MaxValue
                             };
                             this.State = 1;
@@ -137,7 +137,7 @@ namespace App.Onvif.ChannelFactories
                         }
                         System.ServiceModel.Channels.TextMessageEncodingBindingElement textMessageEncodingBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement(messageVersion, System.Text.Encoding.UTF8)
                         {
-                            ReaderQuotas = { MaxStringContentLength = 2147483647 }
+                            ReaderQuotas = { MaxStringContentLength = int.MaxValue }
                         };
                         this.State = 2;
                         this.current = textMessageEncodingBindingElement;
@@ -221,8 +221,7 @@ namespace App.Onvif.ChannelFactories
             {
                 if (string.Equals(uri.Scheme, Uri.UriSchemeHttp))
                 {
-                    int num = uri.IsDefaultPort || uri.Port == 80 ? 443 : uri.Port;
-                    int port = num;
+                    int port = uri.IsDefaultPort || uri.Port == 80 ? 443 : uri.Port;
                     UriBuilder uriBuilder = new UriBuilder(uri);
                     uriBuilder.Scheme = Uri.UriSchemeHttps;
                     uriBuilder.Port = port;
@@ -289,7 +288,7 @@ namespace App.Onvif.ChannelFactories
             {
             }
 
-            public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(System.Exception _arg20)
+            public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(System.Exception error)
             {
                 return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero();
             }
@@ -325,7 +324,7 @@ namespace App.Onvif.ChannelFactories
             /// <summary>
             /// The device's reply value is not inspected here.
             /// </summary>
-            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(onvif.services.SystemDateTime _arg19)
+            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(onvif.services.SystemDateTime deviceTime)
             {
                 // The body runs inside a try/with that swallows every exception and is then
                 // followed by a constant true. So once GetSystemDateAndTime has answered, the
@@ -372,7 +371,7 @@ namespace App.Onvif.ChannelFactories
                 this.uri = uri;
             }
 
-            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(Microsoft.FSharp.Core.Unit _arg17)
+            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(Microsoft.FSharp.Core.Unit unitVar)
             {
                 // The TLS flag comes only from the address scheme, so an HTTPS candidate gets a
                 // factory built for TLS.
@@ -413,7 +412,7 @@ namespace App.Onvif.ChannelFactories
             {
             }
 
-            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(System.Exception _arg21)
+            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(System.Exception error)
             {
                 return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<bool>(false);
             }
@@ -479,15 +478,15 @@ namespace App.Onvif.ChannelFactories
             {
             }
 
-            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(System.Exception _arg24)
+            public override Microsoft.FSharp.Control.FSharpAsync<bool> Invoke(System.Exception error)
             {
                 // Only a timeout turns into false. Every other exception is rethrown to the
                 // caller.
-                if (_arg24 is TimeoutException)
+                if (error is TimeoutException)
                 {
                     return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<bool>(false);
                 }
-                throw _arg24;
+                throw error;
             }
         }
 
@@ -540,9 +539,9 @@ namespace App.Onvif.ChannelFactories
             /// Success returns Some(uri), and failure returns null, which is the F# None. Both
             /// outcomes are logged with the address.
             /// </summary>
-            public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.FSharpOption<Uri>> Invoke(bool cr)
+            public override Microsoft.FSharp.Control.FSharpAsync<Microsoft.FSharp.Core.FSharpOption<Uri>> Invoke(bool passed)
             {
-                if (cr)
+                if (passed)
                 {
                     utils.log.WriteInfo(
                         Microsoft.FSharp.Core.PrintfModule.PrintFormatToStringThen<Microsoft.FSharp.Core.FSharpFunc<string, string>>(
@@ -615,11 +614,10 @@ namespace App.Onvif.ChannelFactories
                 // left. An empty list gives None.
                 if (this.uris.TailOrNull != null)
                 {
-                    FSharpList<Uri> fSharpList = this.uris;
-                    Uri head = fSharpList.HeadOrDefault;
-                    FSharpList<Uri> tailOrNull = fSharpList.TailOrNull;
+                    Uri head = this.uris.HeadOrDefault;
+                    FSharpList<Uri> rest = this.uris.TailOrNull;
                     // The addresses are probed one after another in list order, never in parallel.
-                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, FSharpOption<Uri>>(SessionOperations.TryProbeUri(this.@this, head), new TryNextUriProbe(this.@this, tailOrNull));
+                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpOption<Uri>, FSharpOption<Uri>>(SessionOperations.TryProbeUri(this.@this, head), new TryNextUriProbe(this.@this, rest));
                 }
                 return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<FSharpOption<Uri>>(null);
             }
@@ -655,9 +653,7 @@ namespace App.Onvif.ChannelFactories
             {
                 if (httpsResult != null)
                 {
-                    FSharpOption<Uri> fSharpOption = httpsResult;
-                    Uri value = fSharpOption.Value;
-                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<odm.core.INvtSession>(this.@this.CreateSession(value));
+                    return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<odm.core.INvtSession>(this.@this.CreateSession(httpsResult.Value));
                 }
                 // This is reached only when every HTTPS candidate has failed, or when there were
                 // no candidates at all.
