@@ -40,7 +40,7 @@ namespace App.Subscriptions {
     /// Closes the host. Mono's BeginClose throws and leaves the host closing, so a failed close
     /// aborts it, which frees its port.
     /// </summary>
-    internal static FSharpAsync<Unit> ng(ServiceHost serviceHost, Unit unitVar) {
+    internal static FSharpAsync<Unit> CloseHostAsync(ServiceHost serviceHost, Unit unitVar) {
       return ExtraTopLevelOperators.DefaultAsyncBuilder.TryWith(
         FSharpAsync.FromBeginEnd(new BeginCloseInvoker(serviceHost), new EndCloseInvoker(serviceHost), null),
         FuncConvert.FromFunc<Exception, FSharpAsync<Unit>>(error => { serviceHost.Abort(); return ExtraTopLevelOperators.DefaultAsyncBuilder.Zero(); }));

@@ -18,10 +18,10 @@ namespace App.Subscriptions
                 this.Formatter = formatter;
             }
 
-            public override string Invoke(long arg30)
+            public override string Invoke(long id)
             {
                 // Forwards unchanged to the wrapped formatter.
-                return this.Formatter.Invoke(arg30);
+                return this.Formatter.Invoke(id);
             }
         }
 
@@ -37,9 +37,9 @@ namespace App.Subscriptions
                 this.Inner = inner;
             }
 
-            public override FSharpFunc<long, string> Invoke(int arg20)
+            public override FSharpFunc<long, string> Invoke(int port)
             {
-                FSharpFunc<long, string> func = this.Inner.Invoke(arg20);
+                FSharpFunc<long, string> func = this.Inner.Invoke(port);
                 return new AsyncAdapters.LongToStringFunc(func);
             }
         }
@@ -60,9 +60,9 @@ namespace App.Subscriptions
             /// Each level of the curried formatter is rewrapped, so callers always get these
             /// wrapper types back: string, then int, then long, yielding string.
             /// </summary>
-            public override FSharpFunc<int, FSharpFunc<long, string>> Invoke(string arg10)
+            public override FSharpFunc<int, FSharpFunc<long, string>> Invoke(string host)
             {
-                FSharpFunc<int, FSharpFunc<long, string>> func = this.Inner.Invoke(arg10);
+                FSharpFunc<int, FSharpFunc<long, string>> func = this.Inner.Invoke(host);
                 return new AsyncAdapters.IntToLongStringFunc(func);
             }
         }
@@ -216,7 +216,7 @@ namespace App.Subscriptions
                 // Fire-and-forget: success, error and cancellation all go to no-op handlers, so a
                 // failure here is silently dropped. No cancellation token is given, which selects
                 // the default one.
-                FSharpAsync.StartWithContinuations<Unit>(AsyncAdapters.ng(serviceHost, null), AsyncAdapters.HostStartSuccess.Instance, AsyncAdapters.HostStartError.Instance, AsyncAdapters.HostStartCancel.Instance, null);
+                FSharpAsync.StartWithContinuations<Unit>(AsyncAdapters.CloseHostAsync(serviceHost, null), AsyncAdapters.HostStartSuccess.Instance, AsyncAdapters.HostStartError.Instance, AsyncAdapters.HostStartCancel.Instance, null);
             }
         }
 
@@ -298,7 +298,7 @@ namespace App.Subscriptions
 				this.disp = disp;
 			}
 
-			public override Unit Invoke(Unit unitVar0)
+			public override Unit Invoke(Unit unitVar)
 			{
 				// Disposing the SerialDisposable also disposes whatever it currently holds. Later
 				// assignments to it are disposed at once.
@@ -342,20 +342,19 @@ namespace App.Subscriptions
 
 			public override Unit Invoke(FSharpFunc<Unit, Unit> h)
 			{
-				FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>> obj;
+				FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>> pending;
 				// The read and the clear happen under one lock, so two completions racing on
 				// different threads cannot both take the handler.
 				lock (this.handler)
 				{
-					obj = this.handler.contents;
+					pending = this.handler.contents;
 					this.handler.contents = null;
 				}
-				if (obj == null)
+				if (pending == null)
 				{
 					return null;
 				}
-				FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>> value = obj;
-				return value.Value.Invoke(h);
+				return pending.Value.Invoke(h);
 			}
 		}
 
@@ -371,7 +370,7 @@ namespace App.Subscriptions
 				this.cancel = cancel;
 			}
 
-			public override Unit Invoke(Unit unitVar0)
+			public override Unit Invoke(Unit unitVar)
 			{
 				// A fresh OperationCanceledException is built per call; no token is attached to
 				// it.
@@ -439,7 +438,7 @@ namespace App.Subscriptions
 				this.error = error;
 			}
 
-			public override Unit Invoke(Unit unitVar0)
+			public override Unit Invoke(Unit unitVar)
 			{
 				return this.error.Invoke(new Exception("failed to create timer"));
 			}
@@ -464,12 +463,12 @@ namespace App.Subscriptions
 				{
 					this.TimerHandle.Dispose();
 				}
-				catch (Exception h)
+				catch (Exception exception)
 				{
 					// Non-Exception throwables arrive as RuntimeWrappedException and are unwrapped
 					// here.
-					object obj = (h is global::System.Runtime.CompilerServices.RuntimeWrappedException) ? ((global::System.Runtime.CompilerServices.RuntimeWrappedException)h).WrappedException : h;
-					Exception ex = (Exception)obj;
+					object unwrapped = (exception is global::System.Runtime.CompilerServices.RuntimeWrappedException) ? ((global::System.Runtime.CompilerServices.RuntimeWrappedException)exception).WrappedException : exception;
+					Exception error = (Exception)unwrapped;
 				}
 			}
 		}
@@ -492,25 +491,25 @@ namespace App.Subscriptions
 			/// </summary>
 			public override Unit Invoke(Tuple<FSharpFunc<Unit, Unit>, FSharpFunc<Exception, Unit>, FSharpFunc<OperationCanceledException, Unit>> tupledArg)
 			{
-				FSharpFunc<Unit, Unit> item = tupledArg.Item1;
-				FSharpFunc<Exception, Unit> item2 = tupledArg.Item2;
-				FSharpFunc<OperationCanceledException, Unit> item3 = tupledArg.Item3;
+				FSharpFunc<Unit, Unit> success = tupledArg.Item1;
+				FSharpFunc<Exception, Unit> error = tupledArg.Item2;
+				FSharpFunc<OperationCanceledException, Unit> cancel = tupledArg.Item3;
 				SerialDisposable disp = new SerialDisposable();
 				// This slot starts as Some(dispose-then-continue) and is emptied by the first
 				// completion that claims it. Of timer expiry, outer disposal and timer failure,
 				// only the first runs a continuation; the others find None and do nothing.
-				FSharpRef<FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>> @ref = new FSharpRef<FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>>(FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>.Some(new AsyncAdapters.TimerCancelContinuation(disp)));
-				FSharpFunc<FSharpFunc<Unit, Unit>, Unit> completeWith = new AsyncAdapters.ExchangeHandlerContinuation(@ref);
+				FSharpRef<FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>> slot = new FSharpRef<FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>>(FSharpOption<FSharpFunc<FSharpFunc<Unit, Unit>, Unit>>.Some(new AsyncAdapters.TimerCancelContinuation(disp)));
+				FSharpFunc<FSharpFunc<Unit, Unit>, Unit> completeWith = new AsyncAdapters.ExchangeHandlerContinuation(slot);
 				// The cancel path is attached to the outer disposable before the timer exists, so
 				// disposing it at any point after this line completes the wait with cancellation.
-				this.disp.Disposable = Disposable.Create(new Action(new AsyncAdapters.CompletionWrapper(item3, completeWith).Invoke));
-				// The timer fires once, 50000 ms (50 seconds) after creation; a period of -1 turns
-				// off repeating. Reaching success therefore means the full delay ran without
+				this.disp.Disposable = Disposable.Create(new Action(new AsyncAdapters.CompletionWrapper(cancel, completeWith).Invoke));
+				// The timer fires once, 50000 ms (50 seconds) after creation; an infinite period
+				// turns off repeating. Reaching success therefore means the full delay ran without
 				// cancellation.
-				Timer timer = new Timer(new TimerCallback(new AsyncAdapters.TimerCompletion(item, completeWith).Invoke), null, 50000, -1);
+				Timer timer = new Timer(new TimerCallback(new AsyncAdapters.TimerCompletion(success, completeWith).Invoke), null, 50000, Timeout.Infinite);
 				if (object.ReferenceEquals(timer, null))
 				{
-					return completeWith.Invoke(new AsyncAdapters.TimerFailureContinuation(item2));
+					return completeWith.Invoke(new AsyncAdapters.TimerFailureContinuation(error));
 				}
 				// If the timer already fired and emptied the slot, the inner SerialDisposable is
 				// already disposed. Rx then disposes this new value as soon as it is assigned, so
@@ -528,7 +527,7 @@ namespace App.Subscriptions
 			{
 			}
 
-			public override FSharpAsync<Unit> Invoke(Unit _arg48)
+			public override FSharpAsync<Unit> Invoke(Unit unitVar)
 			{
 				// An already completed workflow that yields unit.
 				return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<Unit>(null);
@@ -549,7 +548,7 @@ namespace App.Subscriptions
 				this.disp = disp;
 			}
 
-			public override FSharpAsync<Unit> Invoke(IDisposable _arg47)
+			public override FSharpAsync<Unit> Invoke(IDisposable disposable)
 			{
 				// The IDisposable argument is ignored. The workflow waits on the timed step bound
 				// to this SerialDisposable, then returns unit.

@@ -170,7 +170,7 @@ namespace App.Subscriptions {
                 this.success = success;
                 this.ip = ip;
             }
-            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar0) {
+            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar) {
                 return this.success.Invoke(this.ip);
             }
         }
@@ -185,7 +185,7 @@ namespace App.Subscriptions {
             internal NoResultFallback(Microsoft.FSharp.Core.FSharpFunc<System.Exception, Microsoft.FSharp.Core.Unit> error) {
                 this.error = error;
             }
-            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar0) {
+            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar) {
                 return this.error.Invoke(new System.Exception("failed to establish connection"));
             }
         }
@@ -239,7 +239,7 @@ namespace App.Subscriptions {
             internal ProbeErrorFallback(Microsoft.FSharp.Core.FSharpFunc<System.Exception, Microsoft.FSharp.Core.Unit> error) {
                 this.error = error;
             }
-            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar0) {
+            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar) {
                 return this.error.Invoke(new System.Exception("failed to establish connection"));
             }
         }
@@ -279,7 +279,7 @@ namespace App.Subscriptions {
             internal CancelledFallback(Microsoft.FSharp.Core.FSharpFunc<System.Exception, Microsoft.FSharp.Core.Unit> error) {
                 this.error = error;
             }
-            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar0) {
+            public override Microsoft.FSharp.Core.Unit Invoke(Microsoft.FSharp.Core.Unit unitVar) {
                 return this.error.Invoke(new System.Exception("failed to establish connection"));
             }
         }
@@ -338,19 +338,19 @@ namespace App.Subscriptions {
                 System.Collections.Generic.IEnumerable<System.Net.IPAddress> source = addressList;
                 // Keeps only IPv4 addresses that are not loopback, matching the InterNetwork
                 // sockets the probes create. The two filters can run in either order.
-                System.Net.IPAddress[] array = Microsoft.FSharp.Collections.SeqModule.ToArray<System.Net.IPAddress>(Microsoft.FSharp.Collections.SeqModule.Filter<System.Net.IPAddress>(notLoopback, Microsoft.FSharp.Collections.SeqModule.Filter<System.Net.IPAddress>(interNetwork, source)));
+                System.Net.IPAddress[] addresses = Microsoft.FSharp.Collections.SeqModule.ToArray<System.Net.IPAddress>(Microsoft.FSharp.Collections.SeqModule.Filter<System.Net.IPAddress>(notLoopback, Microsoft.FSharp.Collections.SeqModule.Filter<System.Net.IPAddress>(interNetwork, source)));
                 // The counter is set to the full probe count before any probe starts. A probe can
                 // finish inside StartWithContinuations, so a counter set later could reach zero
                 // too soon.
-                Microsoft.FSharp.Core.FSharpRef<int> cnt = new Microsoft.FSharp.Core.FSharpRef<int>(array.Length);
+                Microsoft.FSharp.Core.FSharpRef<int> cnt = new Microsoft.FSharp.Core.FSharpRef<int>(addresses.Length);
                 // With no candidate address no probe would ever count down to zero, so the error
                 // is reported here instead of leaving the async waiting forever.
-                if (array.Length == 0) {
+                if (addresses.Length == 0) {
                     return this.CompleteWith.Invoke(new AsyncAdapters.NoResultFallback(error));
                 }
                 int i = 0;
-                while (i < array.Length) {
-                    System.Net.IPAddress locIp = array[i];
+                while (i < addresses.Length) {
+                    System.Net.IPAddress locIp = addresses[i];
                     // Each probe shares the same counter and completion guard, and runs under the
                     // caller's cancellation token. After one probe wins, the loop still starts the
                     // rest, and their results are ignored.

@@ -75,7 +75,7 @@ namespace App.Subscriptions {
       {
         // Each renewal asks for another 60 seconds ("PT60S", an ISO 8601 duration). The wait
         // between renewals has to stay shorter than this, or the device may drop the subscription.
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Unit, T>(FSharpAsync.Ignore<onvif.services.RenewResponse>(subman.Renew("PT60S", (XmlElement[])null)), new ManagerLoop<T>(subman));
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Unit, T>(FSharpAsync.Ignore<onvif.services.RenewResponse>(subman.Renew("PT60S", null)), new ManagerLoop<T>(subman));
       }
     }
 
@@ -146,11 +146,11 @@ namespace App.Subscriptions {
         // Registered before the subscription is created, so the host is still closed if
         // CreateBaseSubscription fails.
         disposables.Add(Disposable.Create(new Action(new CloseHostAction(serviceHost).Invoke)));
-        onvif.services.EndpointReferenceType1 endpointReferenceType1 = new onvif.services.EndpointReferenceType1();
-        endpointReferenceType1.Address = new onvif.services.AttributedURIType();
-        endpointReferenceType1.Address.Value = consumerReference;
+        onvif.services.EndpointReferenceType1 consumer = new onvif.services.EndpointReferenceType1();
+        consumer.Address = new onvif.services.AttributedURIType();
+        consumer.Address.Value = consumerReference;
         // The initial termination time is the same 60 seconds that each renewal requests.
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<odm.onvif.ISubscriptionManagerAsync, Unit>(this.@this.session.CreateBaseSubscription(endpointReferenceType1, filter, "PT60S", (onvif.services.SubscribeSubscriptionPolicy)null), new RegisterSubscription(disposables));
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<odm.onvif.ISubscriptionManagerAsync, Unit>(this.@this.session.CreateBaseSubscription(consumer, filter, "PT60S", null), new RegisterSubscription(disposables));
       }
     }
 
@@ -168,12 +168,11 @@ namespace App.Subscriptions {
         FSharpFunc<string, FSharpFunc<int, FSharpFunc<long, string>>> format = PrintfModule.PrintFormatToStringThen<FSharpFunc<string, FSharpFunc<int, FSharpFunc<long, string>>>>(new PrintfFormat<FSharpFunc<string, FSharpFunc<int, FSharpFunc<long, string>>>, Unit, string, string, Tuple<string, int, long>>("http://%s:%d/subscription-%d"));
         FSharpFunc<string, FSharpFunc<int, FSharpFunc<long, string>>> formatter = new ConsumerUrlFormatter(format);
         string host = localIp.ToString();
-        int localPort = port;
-        consumerReference = FSharpFunc<string, int>.InvokeFast<long, string>(formatter, host, localPort, onvif.utils.OdmSession.GetSubscriptionId.Invoke(null));
+        consumerReference = FSharpFunc<string, int>.InvokeFast<long, string>(formatter, host, port, onvif.utils.OdmSession.GetSubscriptionId.Invoke(null));
         WSHttpBinding binding = new WSHttpBinding(SecurityMode.None);
         // The endpoint has to be added before OpenHostAsync, because a WCF host cannot take new
         // endpoints once it is open.
-        serviceHost.AddServiceEndpoint(typeof(wsn_bw_2.NotificationConsumer), (System.ServiceModel.Channels.Binding)binding, consumerReference);
+        serviceHost.AddServiceEndpoint(typeof(wsn_bw_2.NotificationConsumer), binding, consumerReference);
         return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<Unit, Unit>(OpenHostAsync(serviceHost, null), new CreateSubscription(this.@this, filter, serviceHost, disposables, consumerReference));
       }
     }

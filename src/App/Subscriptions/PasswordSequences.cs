@@ -17,15 +17,15 @@ namespace App.Subscriptions {
     [Serializable]
     internal sealed class EndpointPasswordSequence : GeneratedSequenceBase<byte> {
       public Guid endpointReference;
-      public byte[] ep_bytes;
+      public byte[] endpointBytes;
       public IEnumerator<byte> uuidHeadEnum;
       public IEnumerator<byte> uuidTailEnum;
       public int state;
       public byte current;
 
-      public EndpointPasswordSequence(Guid endpointReference, byte[] ep_bytes, IEnumerator<byte> uuidHeadEnum, IEnumerator<byte> uuidTailEnum, int state, byte current) {
+      public EndpointPasswordSequence(Guid endpointReference, byte[] endpointBytes, IEnumerator<byte> uuidHeadEnum, IEnumerator<byte> uuidTailEnum, int state, byte current) {
         this.endpointReference = endpointReference;
-        this.ep_bytes = ep_bytes;
+        this.endpointBytes = endpointBytes;
         this.uuidHeadEnum = uuidHeadEnum;
         this.uuidTailEnum = uuidTailEnum;
         this.state = state;
@@ -47,7 +47,7 @@ namespace App.Subscriptions {
           case 4:
             return YieldTail(ref next);
           case 5:
-            ep_bytes = null;
+            endpointBytes = null;
             state = 6;
             current = 0;
             return 0;
@@ -55,11 +55,11 @@ namespace App.Subscriptions {
             current = 0;
             return 0;
           default:
-            ep_bytes = endpointReference.ToByteArray();
+            endpointBytes = endpointReference.ToByteArray();
             // ToByteArray stores the first three GUID fields little-endian, and this reverses
             // them. For 00112233-4455-6677-8899-aabbccddeeff the array starts 33 22 11 00 55 44 77
             // 66, and the head yields 00 11 22 33 44 55 66 77.
-            uuidHeadEnum = ((IEnumerable<byte>)new byte[] { ep_bytes[3], ep_bytes[2], ep_bytes[1], ep_bytes[0], ep_bytes[5], ep_bytes[4], ep_bytes[7], ep_bytes[6] }).GetEnumerator();
+            uuidHeadEnum = ((IEnumerable<byte>)new byte[] { endpointBytes[3], endpointBytes[2], endpointBytes[1], endpointBytes[0], endpointBytes[5], endpointBytes[4], endpointBytes[7], endpointBytes[6] }).GetEnumerator();
             state = 1;
             return YieldHead(ref next);
         }
@@ -84,7 +84,7 @@ namespace App.Subscriptions {
         uuidHeadEnum = null;
         byte[] tail = new byte[8];
         for (int i = 0; i < 8; i++) {
-          tail[i] = ep_bytes[8 + i];
+          tail[i] = endpointBytes[8 + i];
         }
         uuidTailEnum = ((IEnumerable<byte>)tail).GetEnumerator();
         state = 3;

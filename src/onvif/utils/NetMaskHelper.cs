@@ -50,11 +50,10 @@ namespace onvif.utils {
           } else {
             num = 0;
           }
-          int num_ = num;
-          if (num_ < 0) {
-            return num_;
-          } else if (num_ > 0) {
-            return num_;
+          if (num < 0) {
+            return num;
+          } else if (num > 0) {
+            return num;
           } else {
             comp = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
             int y1 = this.bits;
@@ -67,11 +66,10 @@ namespace onvif.utils {
             } else {
               num1 = 0;
             }
-            int num1_ = num1;
-            if (num1_ < 0) {
-              return num1_;
-            } else if (num1_ > 0) {
-              return num1_;
+            if (num1 < 0) {
+              return num1;
+            } else if (num1 > 0) {
+              return num1;
             } else {
               comp = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
               Microsoft.FSharp.Collections.FSharpList<MaskEntry> y2 = this.next;
@@ -87,11 +85,11 @@ namespace onvif.utils {
       public int CompareTo(object obj, System.Collections.IComparer comp) {
         MaskEntry right_ = (MaskEntry)obj;
         if (this == null) {
-          if ((MaskEntry)obj == null)
+          if (right_ == null)
             return 0;
           else
             return -1;
-        } else if ((MaskEntry)obj == null)
+        } else if (right_ == null)
           return 1;
         else {
           {
@@ -105,11 +103,10 @@ namespace onvif.utils {
             } else {
               num = 0;
             }
-            int num_ = num;
-            if (num_ < 0) {
-              return num_;
-            } else if (num_ > 0) {
-              return num_;
+            if (num < 0) {
+              return num;
+            } else if (num > 0) {
+              return num;
             } else {
               int y1 = this.bits;
               int y1_ = right_.bits;
@@ -121,11 +118,10 @@ namespace onvif.utils {
               } else {
                 num1 = 0;
               }
-              int num1_ = num1;
-              if (num1_ < 0) {
-                return num1_;
-              } else if (num1_ > 0) {
-                return num1_;
+              if (num1 < 0) {
+                return num1;
+              } else if (num1 > 0) {
+                return num1;
               } else {
                 Microsoft.FSharp.Collections.FSharpList<MaskEntry> y2 = this.next;
                 Microsoft.FSharp.Collections.FSharpList<MaskEntry> y2_ = right_.next;
@@ -161,14 +157,11 @@ namespace onvif.utils {
                     && this.next.Equals(obj.next, comp));
       }
       public bool Equals(object obj, System.Collections.IEqualityComparer comp) {
-        var x_ = this;
-        {
-          var y_ = obj as MaskEntry;
-          if (y_ != null)
-            return x_.Equals(y_, comp);
-          else
-            return false;
-        }
+        var y_ = obj as MaskEntry;
+        if (y_ != null)
+          return this.Equals(y_, comp);
+        else
+          return false;
       }
       public bool Equals(MaskEntry obj) {
         if (this == null)
@@ -233,15 +226,13 @@ namespace onvif.utils {
     /// </summary>
     internal static Microsoft.FSharp.Core.FSharpOption<MaskEntry> FindMaskEntry(byte v, Microsoft.FSharp.Collections.FSharpList<MaskEntry> lst) {
       while (lst.TailOrNull != null) {
-        var x_ = lst;
-        var x = x_.TailOrNull;
-        MaskEntry h = x_.HeadOrDefault;
+        MaskEntry h = lst.HeadOrDefault;
         if (h.maskValue == v)
           return Microsoft.FSharp.Core.FSharpOption<MaskEntry>.Some(h);
         // The list is descending, so once an entry is below v no later entry can match.
         if (h.maskValue < v)
           return null;
-        lst = x;
+        lst = lst.TailOrNull;
       }
       return null;
     }
