@@ -13,10 +13,7 @@ namespace odm.player
 
         void Shutdown();
     }
-}
 
-namespace odm.player
-{
     public interface IPlaybackSession
     {
         void Close();
