@@ -364,11 +364,11 @@ namespace utils
                     {
                         // Tags are compared first, so values of different cases are never equal
                         // and the field comparison is never reached for them.
-                        int hashCode = _tag;
-                        int hashCode2 = obj._tag;
+                        int thisTag = _tag;
+                        int otherTag = obj._tag;
                         // Both sides have the same tag, so the casts below depend on each tag
                         // being used by exactly one subclass.
-                        if (hashCode == hashCode2)
+                        if (thisTag == otherTag)
                         {
                             int tag = Tag;
                             if (tag == 0)
@@ -413,9 +413,9 @@ namespace utils
                 {
                     if (obj != null)
                     {
-                        int hashCode = _tag;
-                        int hashCode2 = obj._tag;
-                        if (hashCode == hashCode2)
+                        int thisTag = _tag;
+                        int otherTag = obj._tag;
+                        if (thisTag == otherTag)
                         {
                             int tag = Tag;
                             if (tag == 0)

@@ -132,25 +132,25 @@ namespace utils
             {
                 get
                 {
-                    int __retTmp;
+                    int tag;
                     // _Initialized is tested first, but the case types are unrelated, so the order
                     // of tests does not change the result for the three cases.
                     if (this is CancelationPoint._Initialized)
                     { 
-                        __retTmp = 2; 
+                        tag = 2; 
                     }
                     else
                     {
                         if (this is CancelationPoint.Subscribed)
                         { 
-                            __retTmp = 1; 
+                            tag = 1; 
                         }
                         else
                         {
-                            __retTmp = 0; 
+                            tag = 0; 
                         }
                     }
-                    return __retTmp;
+                    return tag;
                 }
             }
             /// <summary>

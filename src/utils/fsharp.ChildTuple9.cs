@@ -20,7 +20,7 @@ namespace utils
                 // The result type nests h and i as the last tuple item because System.Tuple takes
                 // at most eight items and the eighth is the rest slot. Nine results therefore give
                 // seven direct items plus a Tuple<h, i>.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<e>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.Pending5, (FSharpFunc<FSharpAsync<e>, FSharpAsync<Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>>)new fsharp.AsyncBindStage5<a, b, c, d, e, f, g, h, i>(this.Pending6, this.Pending7, this.Pending8, this.Pending9, this.CapturedA, this.CapturedB, this.CapturedC, capturedD));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<e>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.Pending5, new fsharp.AsyncBindStage5<a, b, c, d, e, f, g, h, i>(this.Pending6, this.Pending7, this.Pending8, this.Pending9, this.CapturedA, this.CapturedB, this.CapturedC, capturedD));
             }
         }
         [Serializable]
@@ -66,7 +66,7 @@ namespace utils
             {
                 // capturedC joins the captured operations here, and WrappedD is the next outer
                 // step to run. The remaining wrapped steps move on unchanged.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<d>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedD, (FSharpFunc<FSharpAsync<d>, FSharpAsync<Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>>)new fsharp.AsyncBindStage4<a, b, c, d, e, f, g, h, i>(this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, this.CapturedA, this.CapturedB, capturedC));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<d>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedD, new fsharp.AsyncBindStage4<a, b, c, d, e, f, g, h, i>(this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, this.CapturedA, this.CapturedB, capturedC));
             }
         }
         [Serializable]
@@ -104,7 +104,7 @@ namespace utils
             {
                 // capturedB is added after CapturedA so that the captured values stay in letter
                 // order, matching the tuple slots.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<c>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedC, (FSharpFunc<FSharpAsync<c>, FSharpAsync<Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>>)new fsharp.TupleBindThird<a, b, c, d, e, f, g, h, i>(this.WrappedD, this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, this.CapturedA, capturedB));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<c>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedC, new fsharp.TupleBindThird<a, b, c, d, e, f, g, h, i>(this.WrappedD, this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, this.CapturedA, capturedB));
             }
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace utils
                 // result is an inner operation, which Bind does not start. capturedA is carried
                 // forward unchanged, so inner operations are only collected here, never awaited.
                 // Starting them is left to the caller of the final tuple.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<b>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedB, (FSharpFunc<FSharpAsync<b>, FSharpAsync<Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>>)new fsharp.TupleBindSecond<a, b, c, d, e, f, g, h, i>(this.WrappedC, this.WrappedD, this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, capturedA));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<b>, Tuple<FSharpAsync<a>, FSharpAsync<b>, FSharpAsync<c>, FSharpAsync<d>, FSharpAsync<e>, FSharpAsync<f>, FSharpAsync<g>, Tuple<FSharpAsync<h>, FSharpAsync<i>>>>(this.WrappedB, new fsharp.TupleBindSecond<a, b, c, d, e, f, g, h, i>(this.WrappedC, this.WrappedD, this.WrappedE, this.WrappedF, this.WrappedG, this.WrappedH, this.WrappedI, capturedA));
             }
         }
         [Serializable]

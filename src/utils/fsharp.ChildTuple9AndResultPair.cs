@@ -7,7 +7,7 @@ namespace utils
     [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Module)]
     public static partial class fsharp
     {
-        internal sealed partial class AsyncTupleStep4<a25, a26, a27, a28, a29, a30, a31, a32, a33> : FSharpFunc<FSharpAsync<a27>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>
+        internal sealed partial class AsyncTupleStep4<T1, T2, T3, T4, T5, T6, T7, T8, T9> : FSharpFunc<FSharpAsync<T3>, FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>>
         {
             /// <summary>
             /// This is the fourth link in a chain that runs nine outer asyncs one after another,
@@ -16,7 +16,7 @@ namespace utils
             /// results in the final tuple.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncTupleStep4(FSharpAsync<FSharpAsync<a28>> pendingAsync4, FSharpAsync<FSharpAsync<a29>> pendingAsync5, FSharpAsync<FSharpAsync<a30>> pendingAsync6, FSharpAsync<FSharpAsync<a31>> pendingAsync7, FSharpAsync<FSharpAsync<a32>> pendingAsync8, FSharpAsync<FSharpAsync<a33>> pendingAsync9, FSharpAsync<a25> firstResult, FSharpAsync<a26> input2)
+            internal AsyncTupleStep4(FSharpAsync<FSharpAsync<T4>> pendingAsync4, FSharpAsync<FSharpAsync<T5>> pendingAsync5, FSharpAsync<FSharpAsync<T6>> pendingAsync6, FSharpAsync<FSharpAsync<T7>> pendingAsync7, FSharpAsync<FSharpAsync<T8>> pendingAsync8, FSharpAsync<FSharpAsync<T9>> pendingAsync9, FSharpAsync<T1> firstResult, FSharpAsync<T2> input2)
             {
                 this.PendingAsync4 = pendingAsync4;
                 this.PendingAsync5 = pendingAsync5;
@@ -29,17 +29,17 @@ namespace utils
             }
 
             /// <summary>
-            /// The nine-element result is seven items plus a nested Tuple&lt;a32, a33&gt;, because
+            /// The nine-element result is seven items plus a nested Tuple&lt;T8, T9&gt;, because
             /// System.Tuple keeps elements beyond the seventh in its last slot. Callers read the
             /// eighth and ninth values through Rest.Item1 and Rest.Item2.
             /// </summary>
-            public override FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>> Invoke(FSharpAsync<a27> thirdResult)
+            public override FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>> Invoke(FSharpAsync<T3> thirdResult)
             {
                 // The third outer async has completed here. The fourth is bound next, and the
                 // three stored results travel on to TupleBindStep5 with the five outer asyncs
                 // still pending. The order stays strictly sequential: the fourth outer async
                 // starts only after the third has produced its value.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<a28>, global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>(PendingAsync4, (FSharpFunc<FSharpAsync<a28>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>)new global::utils.fsharp.TupleBindStep5<a25, a26, a27, a28, a29, a30, a31, a32, a33>(PendingAsync5, PendingAsync6, PendingAsync7, PendingAsync8, PendingAsync9, FirstResult, Input2, thirdResult));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T4>, global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>(PendingAsync4, new global::utils.fsharp.TupleBindStep5<T1, T2, T3, T4, T5, T6, T7, T8, T9>(PendingAsync5, PendingAsync6, PendingAsync7, PendingAsync8, PendingAsync9, FirstResult, Input2, thirdResult));
             }
         }
 
@@ -48,26 +48,26 @@ namespace utils
         /// result collected so far.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncTupleStep3<a25, a26, a27, a28, a29, a30, a31, a32, a33> : FSharpFunc<FSharpAsync<a26>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>
+        internal sealed class AsyncTupleStep3<T1, T2, T3, T4, T5, T6, T7, T8, T9> : FSharpFunc<FSharpAsync<T2>, FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a27>> Step3Async;
+            public FSharpAsync<FSharpAsync<T3>> Step3Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a28>> Step4Async;
+            public FSharpAsync<FSharpAsync<T4>> Step4Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a29>> Step5Async;
+            public FSharpAsync<FSharpAsync<T5>> Step5Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a30>> Step6Async;
+            public FSharpAsync<FSharpAsync<T6>> Step6Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a31>> Step7Async;
+            public FSharpAsync<FSharpAsync<T7>> Step7Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a32>> Step8Async;
+            public FSharpAsync<FSharpAsync<T8>> Step8Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a33>> Step9Async;
+            public FSharpAsync<FSharpAsync<T9>> Step9Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<a25> FirstResult;
+            public FSharpAsync<T1> FirstResult;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncTupleStep3(FSharpAsync<FSharpAsync<a27>> step3Async, FSharpAsync<FSharpAsync<a28>> step4Async, FSharpAsync<FSharpAsync<a29>> step5Async, FSharpAsync<FSharpAsync<a30>> step6Async, FSharpAsync<FSharpAsync<a31>> step7Async, FSharpAsync<FSharpAsync<a32>> step8Async, FSharpAsync<FSharpAsync<a33>> step9Async, FSharpAsync<a25> firstResult)
+            internal AsyncTupleStep3(FSharpAsync<FSharpAsync<T3>> step3Async, FSharpAsync<FSharpAsync<T4>> step4Async, FSharpAsync<FSharpAsync<T5>> step5Async, FSharpAsync<FSharpAsync<T6>> step6Async, FSharpAsync<FSharpAsync<T7>> step7Async, FSharpAsync<FSharpAsync<T8>> step8Async, FSharpAsync<FSharpAsync<T9>> step9Async, FSharpAsync<T1> firstResult)
             {
                 this.Step3Async = step3Async;
                 this.Step4Async = step4Async;
@@ -79,12 +79,12 @@ namespace utils
                 this.FirstResult = firstResult;
             }
 
-            public override FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>> Invoke(FSharpAsync<a26> secondResult)
+            public override FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>> Invoke(FSharpAsync<T2> secondResult)
             {
                 // secondResult is passed after FirstResult so each result keeps its position in
                 // the tuple. An exception from Step3Async ends the chain, and no later outer async
                 // starts.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<a27>, global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>(Step3Async, (FSharpFunc<FSharpAsync<a27>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>)new global::utils.fsharp.AsyncTupleStep4<a25, a26, a27, a28, a29, a30, a31, a32, a33>(Step4Async, Step5Async, Step6Async, Step7Async, Step8Async, Step9Async, FirstResult, secondResult));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T3>, global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>(Step3Async, new global::utils.fsharp.AsyncTupleStep4<T1, T2, T3, T4, T5, T6, T7, T8, T9>(Step4Async, Step5Async, Step6Async, Step7Async, Step8Async, Step9Async, FirstResult, secondResult));
             }
         }
 
@@ -94,26 +94,26 @@ namespace utils
         /// links need.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncTupleStep2<a25, a26, a27, a28, a29, a30, a31, a32, a33> : FSharpFunc<FSharpAsync<a25>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>
+        internal sealed class AsyncTupleStep2<T1, T2, T3, T4, T5, T6, T7, T8, T9> : FSharpFunc<FSharpAsync<T1>, FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a26>> Step2Async;
+            public FSharpAsync<FSharpAsync<T2>> Step2Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a27>> Step3Async;
+            public FSharpAsync<FSharpAsync<T3>> Step3Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a28>> Step4Async;
+            public FSharpAsync<FSharpAsync<T4>> Step4Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a29>> Step5Async;
+            public FSharpAsync<FSharpAsync<T5>> Step5Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a30>> Step6Async;
+            public FSharpAsync<FSharpAsync<T6>> Step6Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a31>> Step7Async;
+            public FSharpAsync<FSharpAsync<T7>> Step7Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a32>> Step8Async;
+            public FSharpAsync<FSharpAsync<T8>> Step8Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a33>> Step9Async;
+            public FSharpAsync<FSharpAsync<T9>> Step9Async;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncTupleStep2(FSharpAsync<FSharpAsync<a26>> step2Async, FSharpAsync<FSharpAsync<a27>> step3Async, FSharpAsync<FSharpAsync<a28>> step4Async, FSharpAsync<FSharpAsync<a29>> step5Async, FSharpAsync<FSharpAsync<a30>> step6Async, FSharpAsync<FSharpAsync<a31>> step7Async, FSharpAsync<FSharpAsync<a32>> step8Async, FSharpAsync<FSharpAsync<a33>> step9Async)
+            internal AsyncTupleStep2(FSharpAsync<FSharpAsync<T2>> step2Async, FSharpAsync<FSharpAsync<T3>> step3Async, FSharpAsync<FSharpAsync<T4>> step4Async, FSharpAsync<FSharpAsync<T5>> step5Async, FSharpAsync<FSharpAsync<T6>> step6Async, FSharpAsync<FSharpAsync<T7>> step7Async, FSharpAsync<FSharpAsync<T8>> step8Async, FSharpAsync<FSharpAsync<T9>> step9Async)
             {
                 this.Step2Async = step2Async;
                 this.Step3Async = step3Async;
@@ -125,12 +125,12 @@ namespace utils
                 this.Step9Async = step9Async;
             }
 
-            public override FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>> Invoke(FSharpAsync<a25> firstResult)
+            public override FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>> Invoke(FSharpAsync<T1> firstResult)
             {
                 // Each outer async yields another FSharpAsync, not a plain value. The chain stores
                 // that inner computation in the tuple and never starts it, so the caller decides
                 // when, and whether, to run it.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<a26>, global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>(Step2Async, (FSharpFunc<FSharpAsync<a26>, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>)new global::utils.fsharp.AsyncTupleStep3<a25, a26, a27, a28, a29, a30, a31, a32, a33>(Step3Async, Step4Async, Step5Async, Step6Async, Step7Async, Step8Async, Step9Async, firstResult));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T2>, global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>(Step2Async, new global::utils.fsharp.AsyncTupleStep3<T1, T2, T3, T4, T5, T6, T7, T8, T9>(Step3Async, Step4Async, Step5Async, Step6Async, Step7Async, Step8Async, Step9Async, firstResult));
             }
         }
 
@@ -139,28 +139,28 @@ namespace utils
         /// their tuple order.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncTupleStep1<a25, a26, a27, a28, a29, a30, a31, a32, a33> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<FSharpAsync<a25>, FSharpAsync<a26>, FSharpAsync<a27>, FSharpAsync<a28>, FSharpAsync<a29>, FSharpAsync<a30>, FSharpAsync<a31>, global::System.Tuple<FSharpAsync<a32>, FSharpAsync<a33>>>>>
+        internal sealed class AsyncTupleStep1<T1, T2, T3, T4, T5, T6, T7, T8, T9> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>, global::System.Tuple<FSharpAsync<T8>, FSharpAsync<T9>>>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a25>> Step1Async;
+            public FSharpAsync<FSharpAsync<T1>> Step1Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a26>> Step2Async;
+            public FSharpAsync<FSharpAsync<T2>> Step2Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a27>> Step3Async;
+            public FSharpAsync<FSharpAsync<T3>> Step3Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a28>> Step4Async;
+            public FSharpAsync<FSharpAsync<T4>> Step4Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a29>> Step5Async;
+            public FSharpAsync<FSharpAsync<T5>> Step5Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a30>> Step6Async;
+            public FSharpAsync<FSharpAsync<T6>> Step6Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a31>> Step7Async;
+            public FSharpAsync<FSharpAsync<T7>> Step7Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a32>> Step8Async;
+            public FSharpAsync<FSharpAsync<T8>> Step8Async;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<FSharpAsync<a33>> Step9Async;
+            public FSharpAsync<FSharpAsync<T9>> Step9Async;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncTupleStep1(FSharpAsync<FSharpAsync<a25>> step1Async, FSharpAsync<FSharpAsync<a26>> step2Async, FSharpAsync<FSharpAsync<a27>> step3Async, FSharpAsync<FSharpAsync<a28>> step4Async, FSharpAsync<FSharpAsync<a29>> step5Async, FSharpAsync<FSharpAsync<a30>> step6Async, FSharpAsync<FSharpAsync<a31>> step7Async, FSharpAsync<FSharpAsync<a32>> step8Async, FSharpAsync<FSharpAsync<a33>> step9Async)
+            internal AsyncTupleStep1(FSharpAsync<FSharpAsync<T1>> step1Async, FSharpAsync<FSharpAsync<T2>> step2Async, FSharpAsync<FSharpAsync<T3>> step3Async, FSharpAsync<FSharpAsync<T4>> step4Async, FSharpAsync<FSharpAsync<T5>> step5Async, FSharpAsync<FSharpAsync<T6>> step6Async, FSharpAsync<FSharpAsync<T7>> step7Async, FSharpAsync<FSharpAsync<T8>> step8Async, FSharpAsync<FSharpAsync<T9>> step9Async)
             {
                 this.Step1Async = step1Async;
                 this.Step2Async = step2Async;
@@ -179,21 +179,21 @@ namespace utils
         /// wraps it with the second value.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncPairReturn<a23, a24> : FSharpFunc<a24, FSharpAsync<global::System.Tuple<a23, a24>>>
+        internal sealed class AsyncPairReturn<T1, T2> : FSharpFunc<T2, FSharpAsync<global::System.Tuple<T1, T2>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public a23 Value;
+            public T1 Value;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncPairReturn(a23 value)
+            internal AsyncPairReturn(T1 value)
             {
                 this.Value = value;
             }
 
-            public override FSharpAsync<global::System.Tuple<a23, a24>> Invoke(a24 second)
+            public override FSharpAsync<global::System.Tuple<T1, T2>> Invoke(T2 second)
             {
                 // Item1 is always the first computation's value and Item2 the second's, whichever
                 // computation took longer.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<global::System.Tuple<a23, a24>>(new global::System.Tuple<a23, a24>(Value, second));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<global::System.Tuple<T1, T2>>(new global::System.Tuple<T1, T2>(Value, second));
             }
         }
 
@@ -202,21 +202,21 @@ namespace utils
         /// second computation it holds.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncPairBindSecond<a23, a24> : FSharpFunc<a23, FSharpAsync<global::System.Tuple<a23, a24>>>
+        internal sealed class AsyncPairBindSecond<T1, T2> : FSharpFunc<T1, FSharpAsync<global::System.Tuple<T1, T2>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<a24> SecondAsync;
+            public FSharpAsync<T2> SecondAsync;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncPairBindSecond(FSharpAsync<a24> secondAsync)
+            internal AsyncPairBindSecond(FSharpAsync<T2> secondAsync)
             {
                 this.SecondAsync = secondAsync;
             }
 
-            public override FSharpAsync<global::System.Tuple<a23, a24>> Invoke(a23 first)
+            public override FSharpAsync<global::System.Tuple<T1, T2>> Invoke(T1 first)
             {
                 // first is captured now so it can be paired with the second value once that value
                 // arrives.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<a24, global::System.Tuple<a23, a24>>(SecondAsync, (FSharpFunc<a24, FSharpAsync<global::System.Tuple<a23, a24>>>)new global::utils.fsharp.AsyncPairReturn<a23, a24>(first));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<T2, global::System.Tuple<T1, T2>>(SecondAsync, new global::utils.fsharp.AsyncPairReturn<T1, T2>(first));
             }
         }
 
@@ -225,24 +225,24 @@ namespace utils
         /// computation is started.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncPairThunk<a23, a24> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<a23, a24>>>
+        internal sealed class AsyncPairThunk<T1, T2> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<T1, T2>>>
         {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<a23> FirstAsync;
+            public FSharpAsync<T1> FirstAsync;
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            public FSharpAsync<a24> SecondAsync;
+            public FSharpAsync<T2> SecondAsync;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncPairThunk(FSharpAsync<a23> firstAsync, FSharpAsync<a24> secondAsync)
+            internal AsyncPairThunk(FSharpAsync<T1> firstAsync, FSharpAsync<T2> secondAsync)
             {
                 this.FirstAsync = firstAsync;
                 this.SecondAsync = secondAsync;
             }
 
-            public override FSharpAsync<global::System.Tuple<a23, a24>> Invoke(Unit unitVar)
+            public override FSharpAsync<global::System.Tuple<T1, T2>> Invoke(Unit unitVar)
             {
                 // The second computation starts only after the first completes. If the first
                 // throws or is cancelled, the second never starts and no tuple is produced.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<a23, global::System.Tuple<a23, a24>>(FirstAsync, (FSharpFunc<a23, FSharpAsync<global::System.Tuple<a23, a24>>>)new global::utils.fsharp.AsyncPairBindSecond<a23, a24>(SecondAsync));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<T1, global::System.Tuple<T1, T2>>(FirstAsync, new global::utils.fsharp.AsyncPairBindSecond<T1, T2>(SecondAsync));
             }
         }
 
@@ -251,31 +251,31 @@ namespace utils
         /// them in the order they appear in the tuple.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncPairBuilder<a23, a24> : FSharpFunc<global::System.Tuple<FSharpAsync<a23>, FSharpAsync<a24>>, FSharpAsync<global::System.Tuple<a23, a24>>>
+        internal sealed class AsyncPairBuilder<T1, T2> : FSharpFunc<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>>, FSharpAsync<global::System.Tuple<T1, T2>>>
         {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AsyncPairBuilder()
             {
             }
 
-            public override FSharpAsync<global::System.Tuple<a23, a24>> Invoke(global::System.Tuple<FSharpAsync<a23>, FSharpAsync<a24>> comp)
+            public override FSharpAsync<global::System.Tuple<T1, T2>> Invoke(global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>> comp)
             {
                 FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 // A null comp throws NullReferenceException here, before any computation is
                 // created.
-                FSharpAsync<a23> firstAsync = comp.Item1;
-                FSharpAsync<a24> secondAsync = comp.Item2;
+                FSharpAsync<T1> firstAsync = comp.Item1;
+                FSharpAsync<T2> secondAsync = comp.Item2;
                 // Delay defers building the bind chain until the returned async is started, so
                 // nothing runs while this value is only being passed around. Each start of the
                 // result reruns both computations from the beginning.
-                return builder.ReturnFrom<global::System.Tuple<a23, a24>>(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<global::System.Tuple<a23, a24>>((FSharpFunc<Unit, FSharpAsync<global::System.Tuple<a23, a24>>>)new global::utils.fsharp.AsyncPairThunk<a23, a24>(firstAsync, secondAsync)));
+                return builder.ReturnFrom<global::System.Tuple<T1, T2>>(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<global::System.Tuple<T1, T2>>(new global::utils.fsharp.AsyncPairThunk<T1, T2>(firstAsync, secondAsync)));
             }
 
             /// <summary>
             /// The builder holds no state, so one instance per closed pair of type arguments is
             /// shared by every call.
             /// </summary>
-            internal static readonly global::utils.fsharp.AsyncPairBuilder<a23, a24> Instance = new global::utils.fsharp.AsyncPairBuilder<a23, a24>();
+            internal static readonly global::utils.fsharp.AsyncPairBuilder<T1, T2> Instance = new global::utils.fsharp.AsyncPairBuilder<T1, T2>();
         }
 
         /// <summary>
@@ -283,22 +283,22 @@ namespace utils
         /// public and writable, so they are read at the moment Invoke runs, not at construction.
         /// </summary>
         [global::System.Serializable]
-        internal sealed class AsyncPairComposition<a23, a24> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<a23, a24>>>
+        internal sealed class AsyncPairComposition<T1, T2> : FSharpFunc<Unit, FSharpAsync<global::System.Tuple<T1, T2>>>
         {
-            public FSharpAsync<a23> comp1;
-            public FSharpAsync<a24> comp2;
+            public FSharpAsync<T1> comp1;
+            public FSharpAsync<T2> comp2;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal AsyncPairComposition(FSharpAsync<a23> comp1, FSharpAsync<a24> comp2)
+            internal AsyncPairComposition(FSharpAsync<T1> comp1, FSharpAsync<T2> comp2)
             {
                 this.comp1 = comp1;
                 this.comp2 = comp2;
             }
 
-            public override FSharpAsync<global::System.Tuple<a23, a24>> Invoke(Unit unitVar)
+            public override FSharpAsync<global::System.Tuple<T1, T2>> Invoke(Unit unitVar)
             {
                 // The pair that xc returns for comp1 and comp2 is bound, and then run in sequence
                 // by AsyncPairBuilder. The results come back in the pair's own order.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<global::System.Tuple<FSharpAsync<a23>, FSharpAsync<a24>>, global::System.Tuple<a23, a24>>(global::utils.fsharp.xc<a23, a24>(comp1, comp2), (FSharpFunc<global::System.Tuple<FSharpAsync<a23>, FSharpAsync<a24>>, FSharpAsync<global::System.Tuple<a23, a24>>>)global::utils.fsharp.AsyncPairBuilder<a23, a24>.Instance);
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>>, global::System.Tuple<T1, T2>>(global::utils.fsharp.xc<T1, T2>(comp1, comp2), (FSharpFunc<global::System.Tuple<FSharpAsync<T1>, FSharpAsync<T2>>, FSharpAsync<global::System.Tuple<T1, T2>>>)global::utils.fsharp.AsyncPairBuilder<T1, T2>.Instance);
             }
         }
     }

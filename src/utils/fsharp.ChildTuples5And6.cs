@@ -47,7 +47,7 @@ namespace utils
                 // Binding runs Continuation2's outer computation and hands its inner operation to
                 // the next stage, along with value1. If that outer computation fails or is
                 // cancelled, the error propagates and steps 3 to 5 never run.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T2>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>>>(this.Continuation2, (FSharpFunc<FSharpAsync<T2>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>>>>)new fsharp.FiveTupleBindThird<T1, T2, T3, T4, T5>(this.Continuation3, this.Continuation4, this.Continuation5, value1));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T2>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>>>(this.Continuation2, new fsharp.FiveTupleBindThird<T1, T2, T3, T4, T5>(this.Continuation3, this.Continuation4, this.Continuation5, value1));
             }
         }
 
@@ -175,7 +175,7 @@ namespace utils
             {
                 // Runs step 6 only after step 5 has finished. The final stage receives values 1 to
                 // 4 unchanged, plus value5 in the fifth slot.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T6>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation6, (FSharpFunc<FSharpAsync<T6>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>>)new fsharp.SixTupleReturn<T1, T2, T3, T4, T5, T6>(this.Value1, this.Value2, this.Value3, this.Value4, value5));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T6>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation6, new fsharp.SixTupleReturn<T1, T2, T3, T4, T5, T6>(this.Value1, this.Value2, this.Value3, this.Value4, value5));
             }
         }
 
@@ -220,7 +220,7 @@ namespace utils
                 // Step 5 is bound here, and step 6 is passed on unstarted. Swapping Continuation5
                 // and Continuation6 in this call would change the run order without any type error
                 // when T5 equals T6.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T5>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation5, (FSharpFunc<FSharpAsync<T5>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>>)new fsharp.SixTupleBindSixth<T1, T2, T3, T4, T5, T6>(this.Continuation6, this.Value1, this.Value2, this.Value3, value4));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T5>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation5, new fsharp.SixTupleBindSixth<T1, T2, T3, T4, T5, T6>(this.Continuation6, this.Value1, this.Value2, this.Value3, value4));
             }
         }
 
@@ -264,7 +264,7 @@ namespace utils
             {
                 // value3 joins the collected values in third position. Continuation4 runs now, and
                 // steps 5 and 6 wait for it to complete.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T4>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation4, (FSharpFunc<FSharpAsync<T4>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>>)new fsharp.SixTupleBindFifth<T1, T2, T3, T4, T5, T6>(this.Continuation5, this.Continuation6, this.Value1, this.Value2, value3));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T4>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation4, new fsharp.SixTupleBindFifth<T1, T2, T3, T4, T5, T6>(this.Continuation5, this.Continuation6, this.Value1, this.Value2, value3));
             }
         }
 
@@ -312,7 +312,7 @@ namespace utils
                 // Starts step 3 and chains the next stage. The continuation list shrinks by one,
                 // from 3..6 to 4..6, while the value list grows by one, to values 1 and 2. Each
                 // stage must pass on exactly the continuations it did not bind.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T3>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation3, (FSharpFunc<FSharpAsync<T3>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>>)new fsharp.SixTupleBindFourth<T1, T2, T3, T4, T5, T6>(this.Continuation4, this.Continuation5, this.Continuation6, this.Value1, value2));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind<FSharpAsync<T3>, Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>>(this.Continuation3, new fsharp.SixTupleBindFourth<T1, T2, T3, T4, T5, T6>(this.Continuation4, this.Continuation5, this.Continuation6, this.Value1, value2));
             }
         }
     }

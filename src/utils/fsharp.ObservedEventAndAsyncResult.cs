@@ -12,7 +12,7 @@ namespace utils
 {
 	public static partial class fsharp
 	{
-		#region type ObservedEvent<'T> (1 functions, 6 other values)
+		#region ObservedEvent<T>
 
 		/// <summary> The discriminating union representing all the events that can be observed on an <see cref="Observable{T}"/> </summary>
 		public abstract partial class ObservedEvent<T> : IEquatable<ObservedEvent<T>>, IStructuralEquatable
@@ -29,22 +29,14 @@ namespace utils
 						{
 							if (this is ObservedEvent<T>.Notification)
 							{
-								var tupledArg = new Tuple<T, T>(((ObservedEvent<T>.Notification)(object)this).item,
-										((ObservedEvent<T>.Notification)(object)obj).item);
-								var y = tupledArg.Item1;
-								var y_ = tupledArg.Item2;
 								// Payload equality is delegated to the caller's comparer, so
 								// structural comparisons of nested collections or tuples use the
 								// same semantics throughout.
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T>(comp, y, y_);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T>(comp, ((ObservedEvent<T>.Notification)this).item, ((ObservedEvent<T>.Notification)obj).item);
 							}
 							else if (this is ObservedEvent<T>.Failure)
 							{
-								var tupledArg_1 = new Tuple<Exception, Exception>(((ObservedEvent<T>.Failure)(object)this).item,
-										((ObservedEvent<T>.Failure)(object)obj).item);
-								var y_1 = tupledArg_1.Item1;
-								var y__1 = tupledArg_1.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Exception>(comp, y_1, y__1);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Exception>(comp, ((ObservedEvent<T>.Failure)this).item, ((ObservedEvent<T>.Failure)obj).item);
 							}
 							else
 							{
@@ -67,7 +59,7 @@ namespace utils
 				else
 				{
 					// A null receiver is equal only to a null argument.
-					return ((object)obj) == null;
+					return obj == null;
 				}
 			}
 
@@ -89,23 +81,15 @@ namespace utils
 						{
 							if (this is ObservedEvent<T>.Notification)
 							{
-								var tupledArg = new Tuple<T, T>(((ObservedEvent<T>.Notification)(object)this).item,
-										((ObservedEvent<T>.Notification)(object)obj).item);
-								var y = tupledArg.Item1;
-								var y_ = tupledArg.Item2;
 								// The ER variant treats a floating-point NaN payload as equal to
 								// itself. This keeps Equals(object) reflexive for keys in
 								// dictionaries and sets. The comparer overload above instead
 								// follows whatever comparer the caller passes.
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T>(y, y_);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T>(((ObservedEvent<T>.Notification)this).item, ((ObservedEvent<T>.Notification)obj).item);
 							}
 							else if (this is ObservedEvent<T>.Failure)
 							{
-								var tupledArg_1 = new Tuple<Exception, Exception>(((ObservedEvent<T>.Failure)(object)this).item,
-										((ObservedEvent<T>.Failure)(object)obj).item);
-								var y_1 = tupledArg_1.Item1;
-								var y__1 = tupledArg_1.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Exception>(y_1, y__1);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Exception>(((ObservedEvent<T>.Failure)this).item, ((ObservedEvent<T>.Failure)obj).item);
 							}
 							else
 							{
@@ -124,7 +108,7 @@ namespace utils
 				}
 				else
 				{
-					return ((object)obj) == null;
+					return obj == null;
 				}
 			}
 
@@ -285,7 +269,7 @@ namespace utils
 
 		#endregion
 
-		#region type AsyncResult<'T> (7 other values)
+		#region AsyncResult<T>
 
 		/// <summary> The result of an <see cref="Async{T}"/> computation that may complete with an error or a cancellation </summary>
 		[Serializable]
@@ -372,17 +356,17 @@ namespace utils
 						// 2). For Succeeded, num is 0 and adds 0. For Failed, num is 1 and adds
 						// 64. For Canceled, num is 2 and adds 128. Cases whose payloads hash alike
 						// therefore still get different hashes.
-						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T>(comp, ((Succeeded)(object)this).item)) + ((num << 6) + (num >> 2));
+						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<T>(comp, ((Succeeded)this).item)) + ((num << 6) + (num >> 2));
 					}
 					else if (this is Failed)
 					{
 						num = 1;
-						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Exception>(comp, ((Failed)(object)this).item)) + ((num << 6) + (num >> 2));
+						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Exception>(comp, ((Failed)this).item)) + ((num << 6) + (num >> 2));
 					}
 					else
 					{
 						num = 2;
-						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<OperationCanceledException>(comp, ((Canceled)(object)this).item)) + ((num << 6) + (num >> 2));
+						return (-1640531527 + Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<OperationCanceledException>(comp, ((Canceled)this).item)) + ((num << 6) + (num >> 2));
 					}
 				}
 				else
@@ -412,29 +396,17 @@ namespace utils
 						{
 							if (this is AsyncResult<T>.Succeeded)
 							{
-								var tupledArg = new Tuple<T, T>(((AsyncResult<T>.Succeeded)(object)this).item,
-										((AsyncResult<T>.Succeeded)(object)obj).item);
-								var y = tupledArg.Item1;
-								var y_ = tupledArg.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T>(comp, y, y_);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<T>(comp, ((AsyncResult<T>.Succeeded)this).item, ((AsyncResult<T>.Succeeded)obj).item);
 							}
 							else if (this is AsyncResult<T>.Failed)
 							{
-								var tupledArg_1 = new Tuple<Exception, Exception>(((AsyncResult<T>.Failed)(object)this).item,
-										((AsyncResult<T>.Failed)(object)obj).item);
-								var y_1 = tupledArg_1.Item1;
-								var y__1 = tupledArg_1.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Exception>(comp, y_1, y__1);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Exception>(comp, ((AsyncResult<T>.Failed)this).item, ((AsyncResult<T>.Failed)obj).item);
 							}
 							else
 							{
 								// Tag only yields 0, 1 or 2, so once Succeeded and Failed are
 								// ruled out this is Canceled, and the cast of obj is valid.
-								var tupledArg_2 = new Tuple<OperationCanceledException, OperationCanceledException>(((AsyncResult<T>.Canceled)(object)this).item,
-										((AsyncResult<T>.Canceled)(object)obj).item);
-								var y_2 = tupledArg_2.Item1;
-								var y__2 = tupledArg_2.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<OperationCanceledException>(comp, y_2, y__2);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<OperationCanceledException>(comp, ((AsyncResult<T>.Canceled)this).item, ((AsyncResult<T>.Canceled)obj).item);
 							}
 						}
 						else
@@ -451,7 +423,7 @@ namespace utils
 				else
 				{
 					// A null receiver is equal only to a null argument.
-					return ((object)obj) == null;
+					return obj == null;
 				}
 			}
 
@@ -472,29 +444,17 @@ namespace utils
 						{
 							if (this is AsyncResult<T>.Succeeded)
 							{
-								var tupledArg = new Tuple<T, T>(((AsyncResult<T>.Succeeded)(object)this).item,
-										((AsyncResult<T>.Succeeded)(object)obj).item);
-								var y = tupledArg.Item1;
-								var y_ = tupledArg.Item2;
 								// The ER variant keeps Equals(object) reflexive even for NaN
 								// payloads.
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T>(y, y_);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<T>(((AsyncResult<T>.Succeeded)this).item, ((AsyncResult<T>.Succeeded)obj).item);
 							}
 							else if (this is AsyncResult<T>.Failed)
 							{
-								var tupledArg_1 = new Tuple<Exception, Exception>(((AsyncResult<T>.Failed)(object)this).item,
-										((AsyncResult<T>.Failed)(object)obj).item);
-								var y_1 = tupledArg_1.Item1;
-								var y__1 = tupledArg_1.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Exception>(y_1, y__1);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Exception>(((AsyncResult<T>.Failed)this).item, ((AsyncResult<T>.Failed)obj).item);
 							}
 							else
 							{
-								var tupledArg_2 = new Tuple<OperationCanceledException, OperationCanceledException>(((AsyncResult<T>.Canceled)(object)this).item,
-										((AsyncResult<T>.Canceled)(object)obj).item);
-								var y_2 = tupledArg_2.Item1;
-								var y__2 = tupledArg_2.Item2;
-								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<OperationCanceledException>(y_2, y__2);
+								return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<OperationCanceledException>(((AsyncResult<T>.Canceled)this).item, ((AsyncResult<T>.Canceled)obj).item);
 							}
 						}
 						else
@@ -509,7 +469,7 @@ namespace utils
 				}
 				else
 				{
-					return ((object)obj) == null;
+					return obj == null;
 				}
 			}
 

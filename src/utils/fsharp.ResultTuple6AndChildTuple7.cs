@@ -7,18 +7,18 @@ namespace utils
 {
     public static partial class fsharp
     {
-        internal sealed partial class SixAsyncBindThunk<a5, a6, a7, a8, a9, a10> : FSharpFunc<Unit, FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>>>
+        internal sealed partial class SixAsyncBindThunk<T1, T2, T3, T4, T5, T6> : FSharpFunc<Unit, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>
         {
             /// <summary>
             /// Runs only when the async built by Delay in SixAsyncTupleUnpacker is started, not
             /// when the tuple is unpacked. Each start of that async binds the first computation
             /// again.
             /// </summary>
-            public override FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>> Invoke(Unit unitVar)
+            public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(Unit unitVar)
             {
                 // Only the first computation is awaited here. The other five are handed to
                 // AwaitSecondOfSix, which is used as the continuation of that first result.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(FirstAsync, (FSharpFunc<a5, FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>>>)new AwaitSecondOfSix<a5, a6, a7, a8, a9, a10>(SecondAsync, ThirdAsync, FourthAsync, FifthAsync, SixthAsync));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(FirstAsync, new AwaitSecondOfSix<T1, T2, T3, T4, T5, T6>(SecondAsync, ThirdAsync, FourthAsync, FifthAsync, SixthAsync));
             }
         }
 
@@ -28,31 +28,31 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SixAsyncTupleUnpacker<a5, a6, a7, a8, a9, a10> : FSharpFunc<Tuple<FSharpAsync<a5>, FSharpAsync<a6>, FSharpAsync<a7>, FSharpAsync<a8>, FSharpAsync<a9>, FSharpAsync<a10>>, FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>>>
+        internal sealed class SixAsyncTupleUnpacker<T1, T2, T3, T4, T5, T6> : FSharpFunc<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>
         {
             internal SixAsyncTupleUnpacker()
             {
             }
 
-            public override FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>> Invoke(Tuple<FSharpAsync<a5>, FSharpAsync<a6>, FSharpAsync<a7>, FSharpAsync<a8>, FSharpAsync<a9>, FSharpAsync<a10>> comp)
+            public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>> comp)
             {
                 FSharpAsyncBuilder df = ExtraTopLevelOperators.DefaultAsyncBuilder;
-                FSharpAsync<a5> a = comp.Item1;
-                FSharpAsync<a6> b = comp.Item2;
-                FSharpAsync<a7> c = comp.Item3;
-                FSharpAsync<a8> d = comp.Item4;
-                FSharpAsync<a9> e = comp.Item5;
-                FSharpAsync<a10> f = comp.Item6;
+                FSharpAsync<T1> a = comp.Item1;
+                FSharpAsync<T2> b = comp.Item2;
+                FSharpAsync<T3> c = comp.Item3;
+                FSharpAsync<T4> d = comp.Item4;
+                FSharpAsync<T5> e = comp.Item5;
+                FSharpAsync<T6> f = comp.Item6;
                 // ReturnFrom passes the delayed computation through unchanged. The Delay keeps
                 // SixAsyncBindThunk from running until the result is started.
-                return df.ReturnFrom(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new fsharp.SixAsyncBindThunk<a5, a6, a7, a8, a9, a10>(a, b, c, d, e, f)));
+                return df.ReturnFrom(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new fsharp.SixAsyncBindThunk<T1, T2, T3, T4, T5, T6>(a, b, c, d, e, f)));
             }
 
             /// <summary>
             /// There is one instance per closed generic type, which is enough because Invoke reads
             /// only its argument.
             /// </summary>
-            internal static readonly fsharp.SixAsyncTupleUnpacker<a5, a6, a7, a8, a9, a10> Instance = new fsharp.SixAsyncTupleUnpacker<a5, a6, a7, a8, a9, a10>();
+            internal static readonly fsharp.SixAsyncTupleUnpacker<T1, T2, T3, T4, T5, T6> Instance = new fsharp.SixAsyncTupleUnpacker<T1, T2, T3, T4, T5, T6>();
         }
 
         /// <summary>
@@ -61,16 +61,16 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SixAsyncCombiner<a5, a6, a7, a8, a9, a10> : FSharpFunc<Unit, FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>>>
+        internal sealed class SixAsyncCombiner<T1, T2, T3, T4, T5, T6> : FSharpFunc<Unit, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>
         {
-            public readonly FSharpAsync<a5> comp1;
-            public readonly FSharpAsync<a6> comp2;
-            public readonly FSharpAsync<a7> comp3;
-            public readonly FSharpAsync<a8> comp4;
-            public readonly FSharpAsync<a9> comp5;
-            public readonly FSharpAsync<a10> comp6;
+            public readonly FSharpAsync<T1> comp1;
+            public readonly FSharpAsync<T2> comp2;
+            public readonly FSharpAsync<T3> comp3;
+            public readonly FSharpAsync<T4> comp4;
+            public readonly FSharpAsync<T5> comp5;
+            public readonly FSharpAsync<T6> comp6;
 
-            internal SixAsyncCombiner(FSharpAsync<a5> comp1, FSharpAsync<a6> comp2, FSharpAsync<a7> comp3, FSharpAsync<a8> comp4, FSharpAsync<a9> comp5, FSharpAsync<a10> comp6)
+            internal SixAsyncCombiner(FSharpAsync<T1> comp1, FSharpAsync<T2> comp2, FSharpAsync<T3> comp3, FSharpAsync<T4> comp4, FSharpAsync<T5> comp5, FSharpAsync<T6> comp6)
             {
                 this.comp1 = comp1;
                 this.comp2 = comp2;
@@ -80,12 +80,12 @@ namespace utils
                 this.comp6 = comp6;
             }
 
-            public override FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>> Invoke(Unit unitVar)
+            public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(Unit unitVar)
             {
                 // xc must produce a computation yielding a tuple of six computations. The shared
                 // unpacker then turns that tuple into a single computation of six values. Neither
                 // step happens before this body is invoked.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(fsharp.xc<a5, a6, a7, a8, a9, a10>(comp1, comp2, comp3, comp4, comp5, comp6), (FSharpFunc<Tuple<FSharpAsync<a5>, FSharpAsync<a6>, FSharpAsync<a7>, FSharpAsync<a8>, FSharpAsync<a9>, FSharpAsync<a10>>, FSharpAsync<Tuple<a5, a6, a7, a8, a9, a10>>>)fsharp.SixAsyncTupleUnpacker<a5, a6, a7, a8, a9, a10>.Instance);
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(fsharp.xc<T1, T2, T3, T4, T5, T6>(comp1, comp2, comp3, comp4, comp5, comp6), (FSharpFunc<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>>, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)fsharp.SixAsyncTupleUnpacker<T1, T2, T3, T4, T5, T6>.Instance);
             }
         }
 
@@ -95,26 +95,26 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SevenAsyncTupleReturner<r, s, t, a1, a2, a3, a4> : FSharpFunc<FSharpAsync<a4>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>
+        internal sealed class SevenAsyncTupleReturner<T1, T2, T3, T4, T5, T6, T7> : FSharpFunc<FSharpAsync<T7>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>>
         {
             /// <summary>
             /// These fields, like those of the binders below, are hidden from debugger variable
             /// windows.
             /// </summary>
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<r> FirstAsync;
+            public readonly FSharpAsync<T1> FirstAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<s> SecondAsync;
+            public readonly FSharpAsync<T2> SecondAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<t> ThirdAsync;
+            public readonly FSharpAsync<T3> ThirdAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a1> FourthAsync;
+            public readonly FSharpAsync<T4> FourthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a2> FifthAsync;
+            public readonly FSharpAsync<T5> FifthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a3> SixthAsync;
+            public readonly FSharpAsync<T6> SixthAsync;
 
-            internal SevenAsyncTupleReturner(FSharpAsync<r> FirstAsync, FSharpAsync<s> SecondAsync, FSharpAsync<t> ThirdAsync, FSharpAsync<a1> FourthAsync, FSharpAsync<a2> FifthAsync, FSharpAsync<a3> SixthAsync)
+            internal SevenAsyncTupleReturner(FSharpAsync<T1> FirstAsync, FSharpAsync<T2> SecondAsync, FSharpAsync<T3> ThirdAsync, FSharpAsync<T4> FourthAsync, FSharpAsync<T5> FifthAsync, FSharpAsync<T6> SixthAsync)
             {
                 this.FirstAsync = FirstAsync;
                 this.SecondAsync = SecondAsync;
@@ -124,12 +124,12 @@ namespace utils
                 this.SixthAsync = SixthAsync;
             }
 
-            public override FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>> Invoke(FSharpAsync<a4> r7)
+            public override FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>> Invoke(FSharpAsync<T7> r7)
             {
                 // The tuple holds computations, not their results, so the receiver still has to
-                // await each one. Slot order follows the type parameters r, s, t, a1, a2, a3, a4,
+                // await each one. Slot order follows the type parameters T1, T2, T3, T4, T5, T6, T7,
                 // with r7 last.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>(new Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>(FirstAsync, SecondAsync, ThirdAsync, FourthAsync, FifthAsync, SixthAsync, r7));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Return<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>(new Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>(FirstAsync, SecondAsync, ThirdAsync, FourthAsync, FifthAsync, SixthAsync, r7));
             }
         }
 
@@ -139,22 +139,22 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SevenAsyncTupleSixthBinder<r, s, t, a1, a2, a3, a4> : FSharpFunc<FSharpAsync<a3>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>
+        internal sealed class SevenAsyncTupleSixthBinder<T1, T2, T3, T4, T5, T6, T7> : FSharpFunc<FSharpAsync<T6>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync;
+            public readonly FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<r> FirstAsync;
+            public readonly FSharpAsync<T1> FirstAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<s> SecondAsync;
+            public readonly FSharpAsync<T2> SecondAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<t> ThirdAsync;
+            public readonly FSharpAsync<T3> ThirdAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a1> FourthAsync;
+            public readonly FSharpAsync<T4> FourthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a2> FifthAsync;
+            public readonly FSharpAsync<T5> FifthAsync;
 
-            internal SevenAsyncTupleSixthBinder(FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync, FSharpAsync<r> FirstAsync, FSharpAsync<s> SecondAsync, FSharpAsync<t> ThirdAsync, FSharpAsync<a1> FourthAsync, FSharpAsync<a2> FifthAsync)
+            internal SevenAsyncTupleSixthBinder(FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync, FSharpAsync<T1> FirstAsync, FSharpAsync<T2> SecondAsync, FSharpAsync<T3> ThirdAsync, FSharpAsync<T4> FourthAsync, FSharpAsync<T5> FifthAsync)
             {
                 this.PendingSeventhAsync = PendingSeventhAsync;
                 this.FirstAsync = FirstAsync;
@@ -164,11 +164,11 @@ namespace utils
                 this.FifthAsync = FifthAsync;
             }
 
-            public override FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>> Invoke(FSharpAsync<a3> r6)
+            public override FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>> Invoke(FSharpAsync<T6> r6)
             {
                 // The seventh pending step is awaited only after the sixth has produced r6. The
                 // pending steps run strictly one after another and never overlap.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingSeventhAsync, (FSharpFunc<FSharpAsync<a4>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>)new fsharp.SevenAsyncTupleReturner<r, s, t, a1, a2, a3, a4>(FirstAsync, SecondAsync, ThirdAsync, FourthAsync, FifthAsync, r6));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingSeventhAsync, new fsharp.SevenAsyncTupleReturner<T1, T2, T3, T4, T5, T6, T7>(FirstAsync, SecondAsync, ThirdAsync, FourthAsync, FifthAsync, r6));
             }
         }
 
@@ -178,22 +178,22 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SevenAsyncTupleFifthBinder<r, s, t, a1, a2, a3, a4> : FSharpFunc<FSharpAsync<a2>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>
+        internal sealed class SevenAsyncTupleFifthBinder<T1, T2, T3, T4, T5, T6, T7> : FSharpFunc<FSharpAsync<T5>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a3>> PendingSixthAsync;
+            public readonly FSharpAsync<FSharpAsync<T6>> PendingSixthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync;
+            public readonly FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<r> FirstAsync;
+            public readonly FSharpAsync<T1> FirstAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<s> SecondAsync;
+            public readonly FSharpAsync<T2> SecondAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<t> ThirdAsync;
+            public readonly FSharpAsync<T3> ThirdAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<a1> FourthAsync;
+            public readonly FSharpAsync<T4> FourthAsync;
 
-            internal SevenAsyncTupleFifthBinder(FSharpAsync<FSharpAsync<a3>> PendingSixthAsync, FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync, FSharpAsync<r> FirstAsync, FSharpAsync<s> SecondAsync, FSharpAsync<t> ThirdAsync, FSharpAsync<a1> FourthAsync)
+            internal SevenAsyncTupleFifthBinder(FSharpAsync<FSharpAsync<T6>> PendingSixthAsync, FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync, FSharpAsync<T1> FirstAsync, FSharpAsync<T2> SecondAsync, FSharpAsync<T3> ThirdAsync, FSharpAsync<T4> FourthAsync)
             {
                 this.PendingSixthAsync = PendingSixthAsync;
                 this.PendingSeventhAsync = PendingSeventhAsync;
@@ -203,12 +203,12 @@ namespace utils
                 this.FourthAsync = FourthAsync;
             }
 
-            public override FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>> Invoke(FSharpAsync<a2> r5)
+            public override FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>> Invoke(FSharpAsync<T5> r5)
             {
                 // r5 goes into the fifth slot. Constructor arguments must follow
                 // SevenAsyncTupleSixthBinder's parameter order. If several type arguments are the
                 // same type, swapped slots would still compile.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingSixthAsync, (FSharpFunc<FSharpAsync<a3>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>)new fsharp.SevenAsyncTupleSixthBinder<r, s, t, a1, a2, a3, a4>(PendingSeventhAsync, FirstAsync, SecondAsync, ThirdAsync, FourthAsync, r5));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingSixthAsync, new fsharp.SevenAsyncTupleSixthBinder<T1, T2, T3, T4, T5, T6, T7>(PendingSeventhAsync, FirstAsync, SecondAsync, ThirdAsync, FourthAsync, r5));
             }
         }
 
@@ -218,22 +218,22 @@ namespace utils
         /// </summary>
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed class SevenAsyncTupleFourthBinder<r, s, t, a1, a2, a3, a4> : FSharpFunc<FSharpAsync<a1>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>
+        internal sealed class SevenAsyncTupleFourthBinder<T1, T2, T3, T4, T5, T6, T7> : FSharpFunc<FSharpAsync<T4>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>>
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a2>> PendingFifthAsync;
+            public readonly FSharpAsync<FSharpAsync<T5>> PendingFifthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a3>> PendingSixthAsync;
+            public readonly FSharpAsync<FSharpAsync<T6>> PendingSixthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync;
+            public readonly FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<r> FirstAsync;
+            public readonly FSharpAsync<T1> FirstAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<s> SecondAsync;
+            public readonly FSharpAsync<T2> SecondAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<t> ThirdAsync;
+            public readonly FSharpAsync<T3> ThirdAsync;
 
-            internal SevenAsyncTupleFourthBinder(FSharpAsync<FSharpAsync<a2>> PendingFifthAsync, FSharpAsync<FSharpAsync<a3>> PendingSixthAsync, FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync, FSharpAsync<r> FirstAsync, FSharpAsync<s> SecondAsync, FSharpAsync<t> ThirdAsync)
+            internal SevenAsyncTupleFourthBinder(FSharpAsync<FSharpAsync<T5>> PendingFifthAsync, FSharpAsync<FSharpAsync<T6>> PendingSixthAsync, FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync, FSharpAsync<T1> FirstAsync, FSharpAsync<T2> SecondAsync, FSharpAsync<T3> ThirdAsync)
             {
                 this.PendingFifthAsync = PendingFifthAsync;
                 this.PendingSixthAsync = PendingSixthAsync;
@@ -243,41 +243,41 @@ namespace utils
                 this.ThirdAsync = ThirdAsync;
             }
 
-            public override FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>> Invoke(FSharpAsync<a1> r4)
+            public override FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>> Invoke(FSharpAsync<T4> r4)
             {
                 // Same chaining one step earlier: r4 becomes the fourth slot, and the fifth
                 // pending step is awaited next.
-                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingFifthAsync, (FSharpFunc<FSharpAsync<a2>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>)new fsharp.SevenAsyncTupleFifthBinder<r, s, t, a1, a2, a3, a4>(PendingSixthAsync, PendingSeventhAsync, FirstAsync, SecondAsync, ThirdAsync, r4));
+                return ExtraTopLevelOperators.DefaultAsyncBuilder.Bind(PendingFifthAsync, new fsharp.SevenAsyncTupleFifthBinder<T1, T2, T3, T4, T5, T6, T7>(PendingSixthAsync, PendingSeventhAsync, FirstAsync, SecondAsync, ThirdAsync, r4));
             }
         }
 
         [Serializable]
         [DebuggerNonUserCode]
-        internal sealed partial class SevenAsyncTupleState<r, s, t, a1, a2, a3, a4> : FSharpFunc<FSharpAsync<t>, FSharpAsync<Tuple<FSharpAsync<r>, FSharpAsync<s>, FSharpAsync<t>, FSharpAsync<a1>, FSharpAsync<a2>, FSharpAsync<a3>, FSharpAsync<a4>>>>
+        internal sealed partial class SevenAsyncTupleState<T1, T2, T3, T4, T5, T6, T7> : FSharpFunc<FSharpAsync<T3>, FSharpAsync<Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>, FSharpAsync<T7>>>>
         {
             /// <summary>
             /// State before the third slot is filled. The first two computations are ready and four
             /// steps are still pending, each yielding a computation when awaited. As a function
-            /// this type takes the third computation, of type t.
+            /// this type takes the third computation, of type T3.
             /// </summary>
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a1>> PendingFourthAsync;
+            public readonly FSharpAsync<FSharpAsync<T4>> PendingFourthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a2>> PendingFifthAsync;
+            public readonly FSharpAsync<FSharpAsync<T5>> PendingFifthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a3>> PendingSixthAsync;
+            public readonly FSharpAsync<FSharpAsync<T6>> PendingSixthAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync;
+            public readonly FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<r> FirstAsync;
+            public readonly FSharpAsync<T1> FirstAsync;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public readonly FSharpAsync<s> SecondAsync;
+            public readonly FSharpAsync<T2> SecondAsync;
 
             /// <summary>
             /// Arguments follow the field order, pending steps first and ready computations last.
             /// The binders below keep the same order.
             /// </summary>
-            internal SevenAsyncTupleState(FSharpAsync<FSharpAsync<a1>> PendingFourthAsync, FSharpAsync<FSharpAsync<a2>> PendingFifthAsync, FSharpAsync<FSharpAsync<a3>> PendingSixthAsync, FSharpAsync<FSharpAsync<a4>> PendingSeventhAsync, FSharpAsync<r> FirstAsync, FSharpAsync<s> SecondAsync)
+            internal SevenAsyncTupleState(FSharpAsync<FSharpAsync<T4>> PendingFourthAsync, FSharpAsync<FSharpAsync<T5>> PendingFifthAsync, FSharpAsync<FSharpAsync<T6>> PendingSixthAsync, FSharpAsync<FSharpAsync<T7>> PendingSeventhAsync, FSharpAsync<T1> FirstAsync, FSharpAsync<T2> SecondAsync)
             {
                 this.PendingFourthAsync = PendingFourthAsync;
                 this.PendingFifthAsync = PendingFifthAsync;

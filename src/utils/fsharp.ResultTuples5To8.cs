@@ -39,7 +39,7 @@ namespace utils
             /// </summary>
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5>> Invoke(T2 second)
             {
-                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, (FSharpFunc<T3, FSharpAsync<Tuple<T1, T2, T3, T4, T5>>>)new Tuple5Step3<T1, T2, T3, T4, T5>(FourthAsync, FifthAsync, First, second));
+                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, new Tuple5Step3<T1, T2, T3, T4, T5>(FourthAsync, FifthAsync, First, second));
             }
         }
 
@@ -93,7 +93,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T3 third)
             {
-                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, (FSharpFunc<T4, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Step4<T1, T2, T3, T4, T5, T6, T7>(FifthAsync, SixthAsync, SeventhAsync, First, Second, third));
+                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, new Tuple7Step4<T1, T2, T3, T4, T5, T6, T7>(FifthAsync, SixthAsync, SeventhAsync, First, Second, third));
             }
         }
 
@@ -123,7 +123,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T2 second)
             {
-                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, (FSharpFunc<T3, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Step3<T1, T2, T3, T4, T5, T6, T7>(FourthAsync, FifthAsync, SixthAsync, SeventhAsync, First, second));
+                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, new Tuple7Step3<T1, T2, T3, T4, T5, T6, T7>(FourthAsync, FifthAsync, SixthAsync, SeventhAsync, First, second));
             }
         }
 
@@ -182,7 +182,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(T4 fourth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(FifthAsync, (FSharpFunc<T5, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)new Tuple6Step5<T1, T2, T3, T4, T5, T6>(SixthAsync, First, Second, Third, fourth));
+                return Operators.DefaultAsyncBuilder.Bind(FifthAsync, new Tuple6Step5<T1, T2, T3, T4, T5, T6>(SixthAsync, First, Second, Third, fourth));
             }
         }
 
@@ -219,7 +219,7 @@ namespace utils
             /// </summary>
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5>> Invoke(T4 fourth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(Fifth, (FSharpFunc<T5, FSharpAsync<Tuple<T1, T2, T3, T4, T5>>>)new TupleFiveCompletion<T1, T2, T3, T4, T5>(First, Second, Third, fourth));
+                return Operators.DefaultAsyncBuilder.Bind(Fifth, new TupleFiveCompletion<T1, T2, T3, T4, T5>(First, Second, Third, fourth));
             }
         }
 
@@ -247,7 +247,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(T3 third)
             {
-                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, (FSharpFunc<T4, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)new Tuple6Step4<T1, T2, T3, T4, T5, T6>(FifthAsync, SixthAsync, First, Second, third));
+                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, new Tuple6Step4<T1, T2, T3, T4, T5, T6>(FifthAsync, SixthAsync, First, Second, third));
             }
         }
 
@@ -274,7 +274,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(T2 second)
             {
-                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, (FSharpFunc<T3, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)new Tuple6Step3<T1, T2, T3, T4, T5, T6>(FourthAsync, FifthAsync, SixthAsync, First, second));
+                return Operators.DefaultAsyncBuilder.Bind(ThirdAsync, new Tuple6Step3<T1, T2, T3, T4, T5, T6>(FourthAsync, FifthAsync, SixthAsync, First, second));
             }
         }
 
@@ -302,7 +302,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(T1 first)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, (FSharpFunc<T2, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)new Tuple6Step2<T1, T2, T3, T4, T5, T6>(ThirdAsync, FourthAsync, FifthAsync, SixthAsync, first));
+                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, new Tuple6Step2<T1, T2, T3, T4, T5, T6>(ThirdAsync, FourthAsync, FifthAsync, SixthAsync, first));
             }
         }
 
@@ -390,7 +390,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T6 sixth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SeventhAsync, (FSharpFunc<T7, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Final<T1, T2, T3, T4, T5, T6, T7>(First, Second, Third, Fourth, Fifth, sixth));
+                return Operators.DefaultAsyncBuilder.Bind(SeventhAsync, new Tuple7Final<T1, T2, T3, T4, T5, T6, T7>(First, Second, Third, Fourth, Fifth, sixth));
             }
         }
 
@@ -420,7 +420,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T5 fifth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SixthAsync, (FSharpFunc<T6, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Step6<T1, T2, T3, T4, T5, T6, T7>(SeventhAsync, First, Second, Third, Fourth, fifth));
+                return Operators.DefaultAsyncBuilder.Bind(SixthAsync, new Tuple7Step6<T1, T2, T3, T4, T5, T6, T7>(SeventhAsync, First, Second, Third, Fourth, fifth));
             }
         }
 
@@ -450,7 +450,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T4 fourth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(FifthAsync, (FSharpFunc<T5, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Step5<T1, T2, T3, T4, T5, T6, T7>(SixthAsync, SeventhAsync, First, Second, Third, fourth));
+                return Operators.DefaultAsyncBuilder.Bind(FifthAsync, new Tuple7Step5<T1, T2, T3, T4, T5, T6, T7>(SixthAsync, SeventhAsync, First, Second, Third, fourth));
             }
         }
 
@@ -513,7 +513,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5>> Invoke(T1 first)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, (FSharpFunc<T2, FSharpAsync<Tuple<T1, T2, T3, T4, T5>>>)new Tuple5Step2<T1, T2, T3, T4, T5>(ThirdAsync, FourthAsync, FifthAsync, first));
+                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, new Tuple5Step2<T1, T2, T3, T4, T5>(ThirdAsync, FourthAsync, FifthAsync, first));
             }
         }
 
@@ -545,7 +545,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>> Invoke(T1 first)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, (FSharpFunc<T2, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6, T7>>>)new Tuple7Step2<T1, T2, T3, T4, T5, T6, T7>(ThirdAsync, FourthAsync, FifthAsync, SixthAsync, SeventhAsync, first));
+                return Operators.DefaultAsyncBuilder.Bind(SecondAsync, new Tuple7Step2<T1, T2, T3, T4, T5, T6, T7>(ThirdAsync, FourthAsync, FifthAsync, SixthAsync, SeventhAsync, first));
             }
         }
 
@@ -572,7 +572,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(T5 fifth)
             {
-                return Operators.DefaultAsyncBuilder.Bind(SixthAsync, (FSharpFunc<T6, FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>>>)new Tuple6Final<T1, T2, T3, T4, T5, T6>(First, Second, Third, Fourth, fifth));
+                return Operators.DefaultAsyncBuilder.Bind(SixthAsync, new Tuple6Final<T1, T2, T3, T4, T5, T6>(First, Second, Third, Fourth, fifth));
             }
         }
 
@@ -601,7 +601,7 @@ namespace utils
                 // The five-value chain continues through BindFifthContinuation, not through a
                 // class named in the TupleN pattern. FifthAsync is the only async still pending at
                 // this point.
-                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, (FSharpFunc<T4, FSharpAsync<Tuple<T1, T2, T3, T4, T5>>>)new BindFifthContinuation<T1, T2, T3, T4, T5>(FifthAsync, First, Second, third));
+                return Operators.DefaultAsyncBuilder.Bind(FourthAsync, new BindFifthContinuation<T1, T2, T3, T4, T5>(FifthAsync, First, Second, third));
             }
         }
     }
