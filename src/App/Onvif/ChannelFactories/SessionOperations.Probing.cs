@@ -61,12 +61,12 @@ namespace App.Onvif.ChannelFactories
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public BindingElement current;
 
-            public BindingElementSequence(bool mtomEncoding, bool wsAddressing, bool useTls, int pc, BindingElement current)
+            public BindingElementSequence(bool mtomEncoding, bool wsAddressing, bool useTls, int state, BindingElement current)
             {
                 this.mtomEncoding = mtomEncoding;
                 this.wsAddressing = wsAddressing;
                 this.useTls = useTls;
-                this.State = pc;
+                this.State = state;
                 this.current = current;
             }
 
