@@ -21,9 +21,9 @@ namespace App.Subscriptions {
 
     internal sealed partial class SubscriptionAwaiter : FSharpFunc<IDisposable, FSharpAsync<Unit>> {
 
-      public override FSharpAsync<Unit> Invoke(IDisposable ch)
+      public override FSharpAsync<Unit> Invoke(IDisposable registration)
       {
-        return ExtraTopLevelOperators.DefaultAsyncBuilder.Using<IDisposable, Unit>(ch, new DisposableAwaiter(disp));
+        return ExtraTopLevelOperators.DefaultAsyncBuilder.Using<IDisposable, Unit>(registration, new DisposableAwaiter(disp));
       }
     }
 

@@ -237,7 +237,7 @@ namespace onvif.utils {
       return null;
     }
     public static int IpToCidrMask (System.Net.IPAddress ipMask) {
-      var bs = ipMask.GetAddressBytes();
+      var maskBytes = ipMask.GetAddressBytes();
       Microsoft.FSharp.Collections.FSharpList<MaskEntry> end = null;
       // The end list holds only 0/0. Once a byte has fewer than 8 bits set, every later byte must
       // be zero.
@@ -262,7 +262,7 @@ namespace onvif.utils {
       bits.HeadOrDefault.nextEntries = bits;
       // Starts at 0 bits in the full list. Item1 of the final state is the prefix length.
       return Microsoft.FSharp.Collections.ArrayModule.Fold<byte, MaskState>(
-        MaskFoldFunction.Instance, new MaskState(0, bits), bs).Item1;
+        MaskFoldFunction.Instance, new MaskState(0, bits), maskBytes).Item1;
     }
   }
 }
