@@ -36,7 +36,7 @@ namespace utils
 
             public override FSharpAsync<Tuple<T1, T2, T3, T4, T5, T6>> Invoke(Tuple<FSharpAsync<T1>, FSharpAsync<T2>, FSharpAsync<T3>, FSharpAsync<T4>, FSharpAsync<T5>, FSharpAsync<T6>> comp)
             {
-                FSharpAsyncBuilder df = ExtraTopLevelOperators.DefaultAsyncBuilder;
+                FSharpAsyncBuilder builder = ExtraTopLevelOperators.DefaultAsyncBuilder;
                 FSharpAsync<T1> a = comp.Item1;
                 FSharpAsync<T2> b = comp.Item2;
                 FSharpAsync<T3> c = comp.Item3;
@@ -45,7 +45,7 @@ namespace utils
                 FSharpAsync<T6> f = comp.Item6;
                 // ReturnFrom passes the delayed computation through unchanged. The Delay keeps
                 // SixAsyncBindThunk from running until the result is started.
-                return df.ReturnFrom(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new fsharp.SixAsyncBindThunk<T1, T2, T3, T4, T5, T6>(a, b, c, d, e, f)));
+                return builder.ReturnFrom(ExtraTopLevelOperators.DefaultAsyncBuilder.Delay(new fsharp.SixAsyncBindThunk<T1, T2, T3, T4, T5, T6>(a, b, c, d, e, f)));
             }
 
             /// <summary>
