@@ -6,7 +6,7 @@ namespace Scheduling
     {
         /// Puts the action into the local execution queue and reports
         /// whether this call acquired the trampoline.
-        internal static bool EnqueueAndTryAcquire(utils.Trampoline @this, FSharpFunc<Unit, Unit> act, Unit unitVar0)
+        internal static bool EnqueueAndTryAcquire(utils.Trampoline @this, FSharpFunc<Unit, Unit> act, Unit unitVar)
         {
             @this.queue.Enqueue(act);
             // Only the caller that finds the trampoline free gets true; later callers just enqueue
@@ -18,7 +18,7 @@ namespace Scheduling
 
         /// Takes the next queued action, wrapped so that its faults are swallowed,
         /// or releases the trampoline when the queue is empty.
-        internal static FSharpFunc<Unit, bool> DequeueOrRelease(utils.Trampoline @this, Unit unitVar0)
+        internal static FSharpFunc<Unit, bool> DequeueOrRelease(utils.Trampoline @this, Unit unitVar)
         {
             if (@this.queue.Count > 0)
             {
@@ -40,7 +40,7 @@ namespace Scheduling
                 this.act = act;
             }
 
-            public override bool Invoke(Unit unitVar0)
+            public override bool Invoke(Unit unitVar)
             {
                 try
                 {
@@ -63,7 +63,7 @@ namespace Scheduling
             {
             }
 
-            public override bool Invoke(Unit unitVar0)
+            public override bool Invoke(Unit unitVar)
             {
                 return false;
             }

@@ -76,9 +76,9 @@ namespace utils
                 this.disp = disp;
             }
 
-            public override Unit Invoke(Unit unitVar0)
+            public override Unit Invoke(Unit unitVar)
             {
-                Unsubscribe<T>(cancelRegistration, callbacks, disp, unitVar0);
+                Unsubscribe<T>(cancelRegistration, callbacks, disp, unitVar);
                 return null;
             }
         }
