@@ -147,10 +147,10 @@ namespace App.Subscriptions
         }
 
         [Serializable]
-        internal sealed class HostStartSuccess : FSharpFunc<Unit, Unit>
+        internal sealed class HostCloseSuccess : FSharpFunc<Unit, Unit>
         {
             [DebuggerNonUserCode]
-            internal HostStartSuccess()
+            internal HostCloseSuccess()
             {
             }
 
@@ -162,19 +162,19 @@ namespace App.Subscriptions
                 return null;
             }
 
-            internal static readonly AsyncAdapters.HostStartSuccess Instance = new AsyncAdapters.HostStartSuccess();
+            internal static readonly AsyncAdapters.HostCloseSuccess Instance = new AsyncAdapters.HostCloseSuccess();
         }
 
         [Serializable]
-        internal sealed class HostStartError : FSharpFunc<Exception, Unit>
+        internal sealed class HostCloseError : FSharpFunc<Exception, Unit>
         {
             [DebuggerNonUserCode]
-            internal HostStartError()
+            internal HostCloseError()
             {
             }
 
             /// <summary>
-            /// Errors are deliberately ignored; the caller gets no signal that starting the host
+            /// Errors are deliberately ignored; the caller gets no signal that closing the host
             /// failed.
             /// </summary>
             public override Unit Invoke(Exception err)
@@ -182,14 +182,14 @@ namespace App.Subscriptions
                 return null;
             }
 
-            internal static readonly AsyncAdapters.HostStartError Instance = new AsyncAdapters.HostStartError();
+            internal static readonly AsyncAdapters.HostCloseError Instance = new AsyncAdapters.HostCloseError();
         }
 
         [Serializable]
-        internal sealed class HostStartCancel : FSharpFunc<OperationCanceledException, Unit>
+        internal sealed class HostCloseCancel : FSharpFunc<OperationCanceledException, Unit>
         {
             [DebuggerNonUserCode]
-            internal HostStartCancel()
+            internal HostCloseCancel()
             {
             }
 
@@ -198,7 +198,7 @@ namespace App.Subscriptions
                 return null;
             }
 
-            internal static readonly AsyncAdapters.HostStartCancel Instance = new AsyncAdapters.HostStartCancel();
+            internal static readonly AsyncAdapters.HostCloseCancel Instance = new AsyncAdapters.HostCloseCancel();
         }
 
         [Serializable]
@@ -216,7 +216,7 @@ namespace App.Subscriptions
                 // Fire-and-forget: success, error and cancellation all go to no-op handlers, so a
                 // failure here is silently dropped. No cancellation token is given, which selects
                 // the default one.
-                FSharpAsync.StartWithContinuations<Unit>(AsyncAdapters.CloseHostAsync(serviceHost, null), AsyncAdapters.HostStartSuccess.Instance, AsyncAdapters.HostStartError.Instance, AsyncAdapters.HostStartCancel.Instance, null);
+                FSharpAsync.StartWithContinuations<Unit>(AsyncAdapters.CloseHostAsync(serviceHost, null), AsyncAdapters.HostCloseSuccess.Instance, AsyncAdapters.HostCloseError.Instance, AsyncAdapters.HostCloseCancel.Instance, null);
             }
         }
 
